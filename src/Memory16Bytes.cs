@@ -136,7 +136,7 @@ namespace FensaTro
             InitializeComponent();
         }
 
-        private byte strToByte(String s)
+        internal static byte strToByte(String s)
         {
             byte ret;
 

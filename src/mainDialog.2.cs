@@ -1271,11 +1271,8 @@ namespace FensaTro
                         // so the order of these blocks matters.
                         syncMenu.Enabled = false;
                         groupBox4.Visible = false;
-                        // Form.ActiveForm is the form that has focus when this runs, not
-                        // necessarily this dialog. If another window or dialog is active, that
-                        // window gets the new title, and if none of the application's forms is
-                        // active, ActiveForm is null and this line throws.
-                        Form.ActiveForm.Text = "CYRATIA-Control-HD";
+                        // The main window's title names the family.
+                        Text = "CYRATIA-Control-HD";
                         compScanMenuItem.Visible = false;
 
                         // The wide dynamic display list is rebuilt from scratch, so its indices
@@ -1299,7 +1296,7 @@ namespace FensaTro
                         RegisterDataDlg.label_reg73.Visible = false;
                         syncMenu.Enabled = true;
                         groupBox4.Visible = true;
-                        Form.ActiveForm.Text = "CYRATIA-Control-SDE";
+                        Text = "CYRATIA-Control-SDE";
                         groupBoxChromaSuppress.Visible = false;
                     }
 

@@ -13,275 +13,12 @@ namespace FensaTro
 		//===============================================================
 		// Variable definition
 
-			private System.ComponentModel.IContainer components;
-			private System.IO.Ports.SerialPort comPort;
 			private int count;
 			private string[] baud = new string[] { 
 					"2400","9600","19200","38400",
 					"57600","115200","230400","460800"
 			};
 
-			private System.Windows.Forms.ToolStrip manuBar;
-			private System.Windows.Forms.ToolStripMenuItem powerOnOffMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem resetMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem iFClearMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem iDWriteMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem adressSetMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem muteMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem lensInitializeMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem compScanMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem exitMenuItem;
-			private System.Windows.Forms.ToolStripDropDownButton CameraMenu;
-			private System.Windows.Forms.ToolStripDropDownButton selectMenu;
-			private System.Windows.Forms.ToolStripMenuItem camera1MenuItem;
-			private System.Windows.Forms.ToolStripMenuItem camera2MenuItem;
-			private System.Windows.Forms.ToolStripMenuItem camera3MenuItem;
-			private System.Windows.Forms.ToolStripMenuItem camera4MenuItem;
-			private System.Windows.Forms.ToolStripMenuItem camera5MenuItem;
-			private System.Windows.Forms.ToolStripMenuItem camera6MenuItem;
-			private System.Windows.Forms.ToolStripMenuItem camera7MenuItem;
-			private System.Windows.Forms.ToolStripMenuItem camera8MenuItem;
-			private System.Windows.Forms.ToolStripDropDownButton functionMenu;
-			private System.Windows.Forms.ToolStripMenuItem pictureFlipMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem lRReverseMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem freezeMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem pictureEffectMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem effctOffMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem effectNegartMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem effectBlackWhiteMenuItem;
-			private System.Windows.Forms.ToolStripDropDownButton AEModeMenu;
-			private System.Windows.Forms.ToolStripMenuItem AEFullAutoMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem AEShutterPrioritMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem AEIrisPriorityMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem AEManualMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem AEBrightMenuItem;
-			private System.Windows.Forms.ToolStripButton AESpotMenu;
-			private System.Windows.Forms.ToolStripDropDownButton WBModeMenu;
-			private System.Windows.Forms.ToolStripMenuItem WB_autoMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem BWATWMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem BWIndoorMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem BWOutdoorMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem WB_OnePushMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem BWManualWBMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem BWoutdoorAutoMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem BWSodiumAutoMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem BWSodiumFixMenuItem;
-			private System.Windows.Forms.ToolStripDropDownButton displayMenu;
-			private System.Windows.Forms.ToolStripMenuItem dataScreenMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem titleToolStripMenuItem;
-			private System.Windows.Forms.ToolStripDropDownButton syncMenu;
-			private System.Windows.Forms.ToolStripMenuItem syncInternalMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem syncLineLockMenuItem;
-			private System.Windows.Forms.ToolStripDropDownButton RegisterMenu;
-			private System.Windows.Forms.ToolStripMenuItem factorySettingItem;
-			private System.Windows.Forms.ToolStripMenuItem byteMemoryToolStripMenuItem;
-			private System.Windows.Forms.ToolStripButton alarmMenu;
-			private System.Windows.Forms.ToolStripDropDownButton spherialMenu;
-			private System.Windows.Forms.ToolStripMenuItem spherialZoneMaskingMenuItem;
-			private System.Windows.Forms.ToolStripButton ColorEnhance;
-			private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton1;
-			private System.Windows.Forms.ToolStripMenuItem backupToolStripMenuItem;
-			private System.Windows.Forms.ToolStripDropDownButton versionMennu;
-			private System.Windows.Forms.ToolStripMenuItem versionMenuItem;
-			private System.Windows.Forms.Timer queryTimer;
-			private System.Windows.Forms.GroupBox lenseGroup;
-			private System.Windows.Forms.CheckBox autoFocusOn;
-			private System.Windows.Forms.GroupBox autoFocusGroup;
-			private System.Windows.Forms.RadioButton AFZoomTrigger;
-			private System.Windows.Forms.RadioButton AFInterval;
-			private System.Windows.Forms.RadioButton AFNormal;
-			private System.Windows.Forms.TrackBar nearLimitSlider;
-			private System.Windows.Forms.Label label11;
-			private System.Windows.Forms.Label label6;
-			private System.Windows.Forms.NumericUpDown nearSpeed;
-			private System.Windows.Forms.NumericUpDown farSpeed;
-			private System.Windows.Forms.Label label12;
-			private System.Windows.Forms.Label label13;
-			private System.Windows.Forms.Button nearBtn;
-			private System.Windows.Forms.Button farBtn;
-			private System.Windows.Forms.TextBox focusValText;
-			private System.Windows.Forms.Label label10;
-			private System.Windows.Forms.NumericUpDown DteleSpeed;
-			private System.Windows.Forms.NumericUpDown DwideSpeed;
-			private System.Windows.Forms.Label label7;
-			private System.Windows.Forms.Label label8;
-			private System.Windows.Forms.Button DmaxTeleBtn;
-			private System.Windows.Forms.Button DmaxWideBtn;
-			private System.Windows.Forms.TextBox dzoomValText;
-			private System.Windows.Forms.Label label5;
-			private System.Windows.Forms.PictureBox pictureBox1;
-			private System.Windows.Forms.NumericUpDown teleSpeed;
-			private System.Windows.Forms.NumericUpDown wideSpeed;
-			private System.Windows.Forms.Label label4;
-			private System.Windows.Forms.TextBox zoomValText;
-			private System.Windows.Forms.Label label3;
-			private System.Windows.Forms.Label label2;
-			private System.Windows.Forms.Button maxTeleBtn;
-			private System.Windows.Forms.Button teleBtn;
-			private System.Windows.Forms.Button maxWideBtn;
-			private System.Windows.Forms.CheckBox dZoomBtn;
-			private System.Windows.Forms.Label label1;
-			private System.Windows.Forms.CheckBox combineModeBtn;
-			private System.Windows.Forms.TrackBar focusSlider;
-			private System.Windows.Forms.TrackBar dzoomSlider;
-			private System.Windows.Forms.TrackBar zoomSlider;
-			private System.Windows.Forms.TextBox commandView;
-			private System.Windows.Forms.TextBox responseView;
-			private System.Windows.Forms.CheckBox autoUpdateBtn;
-			private System.Windows.Forms.TextBox directCommandBox;
-			private System.Windows.Forms.Label label9;
-			private System.Windows.Forms.GroupBox AEGroup;
-			private System.Windows.Forms.TextBox slowAEText;
-			private System.Windows.Forms.Button slowAEUPBtn;
-			private System.Windows.Forms.Button slowAEDownBtn;
-			private System.Windows.Forms.TrackBar slowAEBar;
-			private System.Windows.Forms.Label label33;
-			private System.Windows.Forms.CheckBox backLightBtn;
-			private System.Windows.Forms.CheckBox expCompBtn;
-			private System.Windows.Forms.TextBox expCompText;
-			private System.Windows.Forms.Button expCompUpBtn;
-			private System.Windows.Forms.Button expCompDownBtn;
-			private System.Windows.Forms.Label label30;
-			private System.Windows.Forms.Label label31;
-			private System.Windows.Forms.TrackBar expCompBar;
-			private System.Windows.Forms.Label label32;
-			private System.Windows.Forms.TextBox brightText;
-			private System.Windows.Forms.Button brightUpBtn;
-			private System.Windows.Forms.Button brightDownBtn;
-			private System.Windows.Forms.Label label27;
-			private System.Windows.Forms.Label label28;
-			private System.Windows.Forms.TrackBar brightBar;
-			private System.Windows.Forms.Label label29;
-			private System.Windows.Forms.CheckBox autoSlowShtterBtn;
-			private System.Windows.Forms.TextBox shutterText;
-			private System.Windows.Forms.Button shutterFastBtn;
-			private System.Windows.Forms.Button shutterSlowBtn;
-			private System.Windows.Forms.Label label24;
-			private System.Windows.Forms.Label label25;
-			private System.Windows.Forms.TrackBar shutterBar;
-			private System.Windows.Forms.Label label26;
-			private System.Windows.Forms.TextBox gainText;
-			private System.Windows.Forms.Button gainHighBtn;
-			private System.Windows.Forms.Button gainLowBtn;
-			private System.Windows.Forms.Label label21;
-			private System.Windows.Forms.Label label22;
-			private System.Windows.Forms.TrackBar gainBar;
-			private System.Windows.Forms.Label label23;
-			private System.Windows.Forms.TextBox irisText;
-			private System.Windows.Forms.Button irisOpenBtn;
-			private System.Windows.Forms.Button irisCloseBtn;
-			private System.Windows.Forms.Label label20;
-			private System.Windows.Forms.Label label19;
-			private System.Windows.Forms.TrackBar irisBar;
-			private System.Windows.Forms.Label label18;
-			private System.Windows.Forms.GroupBox WBGroup;
-			private System.Windows.Forms.TextBox BGainText;
-			private System.Windows.Forms.Button BGainUpBtn;
-			private System.Windows.Forms.Button BGainDownBtn;
-			private System.Windows.Forms.Label label35;
-			private System.Windows.Forms.TrackBar BGainBar;
-			private System.Windows.Forms.TextBox RGainText;
-			private System.Windows.Forms.Button RGainUpBtn;
-			private System.Windows.Forms.Button RGainDownBtn;
-			private System.Windows.Forms.Label label34;
-			private System.Windows.Forms.TrackBar RGainBar;
-			private System.Windows.Forms.Button onePushTriggerBtn;
-			private System.Windows.Forms.GroupBox ICRGroup;
-			private System.Windows.Forms.CheckBox ICRModeBtn;
-			private System.Windows.Forms.CheckBox autoICRModeBtn;
-			private System.Windows.Forms.GroupBox groupBox1;
-			private System.Windows.Forms.TextBox apertureText;
-			private System.Windows.Forms.Button apertureUpBtn;
-			private System.Windows.Forms.Button apertureDownBtn;
-			private System.Windows.Forms.Label label37;
-			private System.Windows.Forms.TrackBar apertureBar;
-			private System.Windows.Forms.GroupBox groupBox3;
-			private System.Windows.Forms.GroupBox groupBox4;
-			private System.Windows.Forms.Label label40;
-			private System.Windows.Forms.Label label41;
-			private System.Windows.Forms.Label label42;
-			private System.Windows.Forms.CheckBox phaseRevBtn;
-			private System.Windows.Forms.TextBox VPhaseText;
-			private System.Windows.Forms.Button VPhaseUpBtn;
-			private System.Windows.Forms.Button VPhaseDownBtn;
-			private System.Windows.Forms.TrackBar VPhaseBar;
-			private System.Windows.Forms.Label label44;
-			private System.Windows.Forms.Label label45;
-			private System.Windows.Forms.Button refreshOnceBtn;
-			private System.Windows.Forms.Label label46;
-			private System.Windows.Forms.TextBox brateText;
-			private System.Windows.Forms.Label label47;
-			private System.Windows.Forms.TextBox formatText;
-			private System.Windows.Forms.Label label48;
-			private System.Windows.Forms.TextBox camIDText;
-			private System.Windows.Forms.Label label49;
-			private System.Windows.Forms.Label label50;
-			private System.Windows.Forms.TextBox ViscaNoText;
-			private System.Windows.Forms.Label label51;
-			private System.Windows.Forms.Button clearTextBtn;
-			private System.Windows.Forms.GroupBox groupBox5;
-			private System.Windows.Forms.Button WDparasetBtn;
-			private System.Windows.Forms.Label label67;
-			private System.Windows.Forms.Label label66;
-			private System.Windows.Forms.Label label65;
-			private System.Windows.Forms.Label label64;
-			private System.Windows.Forms.Label label63;
-			private System.Windows.Forms.TextBox WDparaextimetext;
-			private System.Windows.Forms.TextBox modelText;
-			private System.Windows.Forms.Label label59;
-			private System.Windows.Forms.Button waitBtn;
-			private System.Windows.Forms.Label label58;
-			private System.Windows.Forms.Label label57;
-			private System.Windows.Forms.Label label56;
-			private System.Windows.Forms.Label label55;
-			private System.Windows.Forms.Label label54;
-			private System.Windows.Forms.Label label53;
-			private System.Windows.Forms.Label label52;
-			private System.Windows.Forms.RadioButton memResetCustom;
-			private System.Windows.Forms.RadioButton memReset5;
-			private System.Windows.Forms.RadioButton memReset4;
-			private System.Windows.Forms.RadioButton memReset3;
-			private System.Windows.Forms.RadioButton memReset2;
-			private System.Windows.Forms.RadioButton memReset1;
-			private System.Windows.Forms.RadioButton memReset0;
-			private System.Windows.Forms.RadioButton memRecallCustom;
-			private System.Windows.Forms.RadioButton memRecall5;
-			private System.Windows.Forms.RadioButton memRecall4;
-			private System.Windows.Forms.RadioButton memRecall3;
-			private System.Windows.Forms.RadioButton memRecall2;
-			private System.Windows.Forms.RadioButton memRecall1;
-			private System.Windows.Forms.RadioButton memRecall0;
-			private System.Windows.Forms.RadioButton memSetCustom;
-			private System.Windows.Forms.RadioButton memSet5;
-			private System.Windows.Forms.RadioButton memSet4;
-			private System.Windows.Forms.RadioButton memSet3;
-			private System.Windows.Forms.RadioButton memSet2;
-			private System.Windows.Forms.RadioButton memSet1;
-			private System.Windows.Forms.RadioButton memSet0;
-			private System.Windows.Forms.GroupBox groupBoxChromaSuppress;
-			private System.Windows.Forms.RadioButton radioButtonChromaSupp0;
-			private System.Windows.Forms.RadioButton radioButtonChromaSupp1;
-			private System.Windows.Forms.RadioButton radioButtonChromaSupp2;
-			private System.Windows.Forms.RadioButton radioButtonChromaSupp3;
-			private System.Windows.Forms.TextBox WDparanormtext;
-			private System.Windows.Forms.RadioButton WD_DverCompati;
-			private System.Windows.Forms.RadioButton WD_Ratio;
-			private System.Windows.Forms.RadioButton WD_Auto;
-			private System.Windows.Forms.RadioButton WD_Off;
-			private System.Windows.Forms.RadioButton WideD;		
-			private System.Windows.Forms.ComboBox comboBox1_WSSetParaSens;
-			private System.Windows.Forms.ComboBox comboBox1_WDSetParaBlackInt;
-			private System.Windows.Forms.ComboBox comboBox1_WDSetParaWhiteInt;
-			private System.Windows.Forms.Label label69;
-			private System.Windows.Forms.TextBox WDparashorttext;
-			private System.Windows.Forms.Label label68;
-			private System.Windows.Forms.ComboBox comboBox1_WDSetParaDisp;
-			private System.Windows.Forms.Label label38;
-			private System.Windows.Forms.Label label71;
-			private System.Windows.Forms.Label label70;
-			private System.Windows.Forms.Label label72;
-			private System.Windows.Forms.ComboBox comboBoxStabilizer;
-			private System.Windows.Forms.ToolStripMenuItem StabilizerToolStripMenuItem;
 
 			private	byte[] RcvSizeSt = new byte[1];
 			private	byte RcvNum = 0;
@@ -289,50 +26,6 @@ namespace FensaTro
 			private	uint ViscaNo = 0;
 			private	bool Fliport = false;
 			private	bool Lrrevs = false;
-			private System.Windows.Forms.CheckBox keyLocked;
-			private System.Windows.Forms.ToolStripMenuItem StabilizerOnOffMenuItem;
-			private System.Windows.Forms.ToolStripMenuItem StabilizerHoldMenuItem;
-			private System.Windows.Forms.TextBox intervalText;
-			private System.Windows.Forms.TextBox activeText;
-			private System.Windows.Forms.Label label17;
-			private System.Windows.Forms.Label label16;
-			private System.Windows.Forms.Button actIntSetBtn;
-			private System.Windows.Forms.Button onePushAFBtn;
-			private System.Windows.Forms.Button infiniteBtn;
-			private System.Windows.Forms.GroupBox AFSensGroup;
-			private System.Windows.Forms.RadioButton lowSensBtn;
-			private System.Windows.Forms.RadioButton normalSensBtn;
-			private System.Windows.Forms.Label label15;
-			private System.Windows.Forms.Label label14;
-			private System.Windows.Forms.Button DteleBtn;
-			private System.Windows.Forms.Button DwideBtn;
-			private System.Windows.Forms.Button wideBtn;
-			private System.Windows.Forms.PictureBox pictureBox2;
-			private System.Windows.Forms.TextBox VISCAtemptext;
-			private System.Windows.Forms.Label label62;
-			private System.Windows.Forms.Button VISCAtempBtn;
-			private System.Windows.Forms.GroupBox phaseReversalGroup;
-			private System.Windows.Forms.CheckBox phaseReverseWrite;
-			private System.Windows.Forms.Button phaseReversalGet;
-			private System.Windows.Forms.Button phaseReversalSet;
-			private System.Windows.Forms.TextBox phaseReversalData;
-			private System.Windows.Forms.Label label36;
-			private System.Windows.Forms.Label label73;
-			private System.Windows.Forms.ComboBox comboBoxNRMode;
-			private System.Windows.Forms.CheckBox HighReso;
-			private System.Windows.Forms.Button resetApertureBtn;
-			private System.Windows.Forms.TrackBar trackBar_Gamma;
-			private System.Windows.Forms.Button G_LimitSetBtn;
-			private System.Windows.Forms.Label label61;
-			private System.Windows.Forms.TextBox G_Limittext;
-			private System.Windows.Forms.CheckBox checkBox_HighSense;
-			private System.Windows.Forms.CheckBox AutoICRReplyCheck;
-			private System.Windows.Forms.Button ICRThreshBtn;
-			private System.Windows.Forms.TextBox ICRThreshText;
-			private System.Windows.Forms.Label label60;
-			private System.Windows.Forms.Button resetGainBtn;
-			private System.Windows.Forms.Button button1;
-			private System.Windows.Forms.CheckBox checkBox_IRCorrection;
         
 
 		//===============================================================
@@ -3093,378 +2786,6 @@ namespace FensaTro
 		}
 
 		//===============================================================
-		// Constuctor
-		// The form initializes menus, peripheral device, reading the initial value from the camera.
-
-			public mainDialog()
-			{
-				InitializeComponent();
-
-				//-----------------------------------------
-				// Be put in the item to the camera combo box.
-					for( int i = 0; i < mc.num; i++ ){
-						CameraMenu.DropDownItems.Add( new ToolStripButton( mc.modelNameOfHD[i]));
-					}
-
-				//-----------------------------------------	
-				//  Specify the key event.
-					//  mainDialog
-					this.KeyPreview = true;
-					this.StartPosition = FormStartPosition.Manual ;
-
-				//-----------------------------------------
-				//  The positioning of the 
-					this.Top = 0 ;
-					this.Left = 0;
-
-				//-----------------------------------------
-				//  The adjustment of the y coordinate of the main panelschangeGroup brief 
-				//			
-					lenseGroup.Top		   += manuBar.Height + 5 ;
-					// These controls are stacked after the menu bar offset has been applied to
-					// lenseGroup. Each Top depends on the Bottom of the control before it, so this
-					// order must stay.
-					commandView.Top			= lenseGroup.Top ;	
-					responseView.Top		= commandView.Bottom + 48;			// space 48
-					autoUpdateBtn.Top		= responseView.Bottom + 4 ;
-					directCommandBox.Top	= autoUpdateBtn.Bottom + 4 ;
-					label9.Top				= autoUpdateBtn.Bottom + 4 ;
-					AEGroup.Top				= lenseGroup.Top;			// AE Control
-					WBGroup.Top				= AEGroup.Top;				// White Balance
-					ICRGroup.Top			= AEGroup.Bottom +4;		// ICR Function
-					groupBox1.Top			= WBGroup.Bottom +4;		// Aperture
-					groupBox3.Top			= groupBox1.Bottom  +4;		// Memory
-					groupBox4.Top			= groupBox3.Bottom  +4;		// V-phase
-					phaseReversalGroup.Top  = groupBox4.Bottom  +4;		// Phase Reversal
-					groupBoxChromaSuppress.Top = phaseReversalGroup.Bottom +4;	
-
-				//-----------------------------------------
-				//  Read the initial value from the camera.
-				//
-					//-------------------------------------
-					// COM I / F port
-						baudText.Text	= "19200";
-						// Each baud combo gets its items in mainDialog_Load, which runs after this
-						// constructor. When SelectedItem is assigned here, no item "9600" exists
-						// yet.
-						BrateComboBox.SelectedItem = "9600";						
-						BrateComboBox2.SelectedItem = "9600";						
-						comPortComboBox.SelectedIndex=0;
-						stop_bitsComboBox.SelectedIndex=1;
-
-					//-------------------------------------
-					// 画面切り替え機能
-						VisibleComboBox.SelectedIndex=2;
-
-					//-------------------------------------
-					// syatem menu
-						foreach (string s in baud){
-							formatText.Text += " " + s;
-						}
-
-						// PortName
-
-						PortNameComboBox.Items.AddRange(System.IO.Ports.SerialPort.GetPortNames());
-						// Items[0] throws if the machine reports no serial ports.
-						comPort.PortName = (String)PortNameComboBox.Items[0];
-						sysBrateBox.Text = baud[0];
-					// visca No.
-						ViscaNoText.Text= "1";
-					// camera id
-						camIDText.Text	= "1";
-
-
-					//-------------------------------------
-					// Lense
-						// zoom
-						wideBtn.BackColor = System.Drawing.SystemColors.ActiveCaption;
-					//-------------------------------------
-					// AE Control
-                        // AE Mode
-                        uint goget = 0;
-	                    queryAeMode(out goget,responseView);
-	                    delayCheck(responseView,elp);
-                        dataSetAE(goget);
-
-
-                        // Gives the camera time to answer before the next read of the shared
-                        // buffers.
-                        System.Threading.Thread.Sleep(50);
-
-
-                        // 32bit to float
-								float data;
-		
-								// Reads com.sbuf[0..3] as a little-endian Int32 and converts it to
-								// float. The value is whatever the last exchange left in com.sbuf.
-								// No query is sent between these reads, so each bar gets the same
-								// buffer bytes unless something else refills it.
-								data			= Convert.ToSingle(BitConverter.ToInt32(com.sbuf,0));
-								// TrackBar.Value throws ArgumentOutOfRangeException outside
-								// 0..Maximum (20000 here). A negative or oversized reply value
-								// will abort the constructor.
-								shutterBar.Value = (int)data;
-                        // Pumps the message loop during construction so the response view repaints
-                        // between the blocking sleeps. Any queued UI events can run here too,
-                        // before the form is fully set up.
-                        Application.DoEvents();
-
-                        System.Threading.Thread.Sleep(200   );
-
-                        // ado light
-                        backLightBtn.BackColor =Color.White;
-
-                        Application.DoEvents();
-		                System.Threading.Thread.Sleep(200);
-
-
-                        // 32bit to float
-		                fFloatbyte myStruct;
-		
-		                // Fills the struct in reverse byte order, so sbuf[0] becomes the top byte.
-		                // This decodes a big-endian value from the wire, unlike the BitConverter
-		                // reads above.
-		                myStruct		= new fFloatbyte();
-		                myStruct.bf0	= com.sbuf[3];
-		                myStruct.bf1	= com.sbuf[2];
-		                myStruct.bf2	= com.sbuf[1];
-		                myStruct.bf3	= com.sbuf[0];
-
-		                // The cast truncates toward zero. For example, a decoded 12.9 gives 12,
-		                // which must still fall within 0..20000.
-		                expCompBar.Value = (int)myStruct.fdata;
-
-                        Application.DoEvents();
-		                System.Threading.Thread.Sleep(200);
-
-
-
-                        // 32bit to float
-		                data			= Convert.ToSingle(BitConverter.ToInt32(com.sbuf,0));
-		                brightBar.Value = (int)data;
-
-                        Application.DoEvents();
-		                System.Threading.Thread.Sleep(200);
-
-
-                        // 32bit to float
-		                data		= Convert.ToSingle(BitConverter.ToInt32(com.sbuf,0));
-		                gainBar.Value = (int)data;
-
-                        Application.DoEvents();
-		                System.Threading.Thread.Sleep(200);
-
-
-                        // 32bit to float
-                        data = Convert.ToSingle(BitConverter.ToInt32(com.sbuf, 0));
-                        irisBar.Value = (int)data;
-
-						// Hight Reso
-						goget = 0;
-						// The register write comes before each query, and querySet is then given
-						// the matching expected reply string. Keep each write paired with its own
-						// query.
-						IWAITES_write4byte( 0x4a, 2 );
-                        queryCmd("--------- Gamma query(AE_30) ------------",responseView);
-                        querySet(
-	                        15,0,3,0,
-                            1, 0000, 0x00000000,
-                            1111,"07A1AE30000000000FFF020000FFFFFF",responseView);
-
-                        myStruct		= new fFloatbyte();
-                        myStruct.bf0	= com.sbuf[3];
-                        myStruct.bf1	= com.sbuf[2];
-                        myStruct.bf2	= com.sbuf[1];
-                        myStruct.bf3	= com.sbuf[0];
-
-                        // trackBar_Gamma has a Maximum of 4. Any decoded value above 4 or below 0
-                        // throws here.
-                        trackBar_Gamma.Value  = (int)myStruct.fdata;
-
-
-
-
-						// NR Mode
-						goget = 259;
-						IWAITES_write4byte( 0x4a, 4 );
-                        queryCmd("--------- NR-Mode query(AE_35) ------------",responseView );
-                        querySet(
-	                        15,0,3,0,
-                            1, 0000, 0x00000003,
-                            1111,"07A1AE350000 00030000000800000008",responseView);
-
-                        // Uses the raw byte as a combo index. The index must be less than
-                        // comboBoxNRMode.Items.Count, or an exception is thrown. The constructor
-                        // adds no items to this combo here.
-                        comboBoxNRMode.SelectedIndex = (int)(com.sbuf[3]);
-
-
-
-						goget =0;
-
-						IWAITES_write4byte( 0x50, 0 );
-                        queryCmd("--------- Focus Limit query(09_00) ------------",responseView );
-                        querySet(
-	                        15,0,3,0,
-                            0, 0000, 0x00000000,
-                            1111,"07A10900000000000000000000000000",responseView);
-
-		               // Reuses the struct from the Gamma read. All four bytes are overwritten, so
-		               // nothing from the previous value remains.
-		               myStruct.bf0	= com.sbuf[3];
-		               myStruct.bf1	= com.sbuf[2];
-		               myStruct.bf2	= com.sbuf[1];
-		               myStruct.bf3	= com.sbuf[0];
-						// Shows only bf0, the low byte (sbuf[3]), as a decimal number. The label
-						// asks for 4-F, which is a hex range.
-						G_Limittext.Text = myStruct.bf0.ToString();
-
-						goget =0;
-						IWAITES_write4byte( 0x50, 2 );
-                        queryCmd("--------- Shutter Limit query(0A_03) ------------",responseView );
-		                querySet(
-	                        15,0,3,0,
-                            0, 0000, 0x00000000,
-                            1111,"07A10A03000000030000000100000001",responseView);
-
-
-						//-------------------------------------
-					// White Balance
-
-						// WB Mode
-						goget = 0;
-						IWAITES_write4byte( 0x50, 4 );
-                        queryCmd("--------- RGain query(35_00) ------------",responseView );
-		                querySet(
-	                        15,0,3,0,
-                            0, 0000, 0x00000000,
-                            1111,"07A1350000000000FFC8008012C000F0",responseView);
-
-
-
-		            myStruct.bf0	= com.sbuf[3];
-		            myStruct.bf1	= com.sbuf[2];
-		            myStruct.bf2	= com.sbuf[1];
-		            myStruct.bf3	= com.sbuf[0];
-					RGainBar.Value = (int)myStruct.fdata;
-
-
-		            // The B gain is the second big-endian word, sbuf[4..7]. R gain is taken from
-		            // sbuf[0..3].
-		            myStruct.bf0	= com.sbuf[7];
-		            myStruct.bf1	= com.sbuf[6];
-		            myStruct.bf2	= com.sbuf[5];
-		            myStruct.bf3	= com.sbuf[4];
-		            //BGainValue
-					BGainBar.Value = (int)myStruct.fdata;
-
-					//-------------------------------------
-					// ICR
-						//  ICRMode
-						goget =0;
-						IWAITES_write4byte( 0x50, 6 );
-                        queryCmd("--------- ICR Mode query(01_33) ------------",responseView );
-		                querySet(
-	                        15,0,3,0,
-                            0, 0000, 0x00000000,
-                            1111,"07A10133000000000000003201000102",responseView);
-
-						// Only 2 checks the Auto ICR box. Every other reply, including the
-						// untouched preset 0, leaves it unchecked.
-						if( goget == 2 )
-						{
-							autoICRModeBtn.Checked = true;
-						}
-						else {
-							autoICRModeBtn.Checked = false;
-						}
-
-						// Auto ICR thresh
-						goget = 0;
-						IWAITES_write4byte( 0x50, 7 );
-                        queryCmd("--------- Auto ICR thresh query(01_57) ------------",responseView );
-		                querySet(
-	                        15,0,3,0,
-                            0, 0000, 0x00000000,
-                            1111,"07A10157000000000000002B0000001C",responseView);
-
-						// Printed in hex to match the 00-1C range shown on the label. For example,
-						// 28 is shown as 1C.
-						ICRThreshText.Text = goget.ToString("X");
-
-
-
-						//-------------------------------------
-					// Aperture Control
-					//	 Detail
-						goget =0;
-						IWAITES_write4byte( 0x50, 9 );
-                        queryCmd("--------- Aperture query(42_00) ------------",responseView );
-		                querySet(
-	                        15,0,3,0,
-                            0, 0000, 0x00000000,
-                            1111,"07A142000000000000000000000FFF0F",responseView);
-
-		               myStruct.bf0	= com.sbuf[3];
-		               myStruct.bf1	= com.sbuf[2];
-		               myStruct.bf2	= com.sbuf[1];
-		               myStruct.bf3	= com.sbuf[0];
-
-					apertureBar.Value = (int)myStruct.fdata;
-
-					//-------------------------------------
-					// Vertical Phase
-					//	aVPhaseBar;
-						goget = 259;
-						IWAITES_write4byte( 0x50, 12 );
-                        queryCmd("--------- V-PHASE query(23_06) ------------",responseView );
-		                querySet(
-	                        15,0,3,0,
-                            0, 0000, 0x00000000,
-                            1111,"07A12306000000030000000800F90262",responseView);
-
-						// VPhaseBar allows 0..624. The preset 259 is what shows if goget is never
-						// updated.
-						VPhaseBar.Value = (int)goget;
-
-                    {
-                        //-------------------------------------
-                        // Phase Reversal
-                        querySet(
-                            19, 0, 7, 0,
-                            2, 0xEE50, 0x00000000,
-                            56373, "021C03EEEE500000EEEEEEEEEEEEEEEE0000000000000000",
-                            phaseReversalData
-                            );
-                    }
-
-
-					// Drains whatever bytes are still waiting on the port, so stale replies from
-					// startup are not read as answers once the timer starts. This only happens
-					// when com.sw is set.
-					System.Threading.Thread.Sleep(50);
-					{
-						byte[] bbuff= new byte[ 256 ];
-
-						if( com.sw )
-						{
-							if(com.cPort.BytesToRead !=0 )
-							{
-								int byteToRead =com.cPort.BytesToRead;
-								com.cPort.Read(bbuff,0,byteToRead);
-							}
-						}
-					}
-
-				//-----------------------------------------
-				//  update timer start
-				//
-					queryTimer.Enabled = true;
-					QUERY_UPDATE = true;
-
-			}
-
-		//===============================================================
 		// menus operation event
 
 		//-------------------------------------------------
@@ -3478,35 +2799,15 @@ namespace FensaTro
 				trace( "----------- on off ------------" );
 				if( powerOnOffMenuItem.Checked == true )
 				{
-					// Byte 4 of each command template carries the current VISCA number. It must be
-					// patched before every send, because the template is shared.
-					com.cmdPW[4] = ViscaNo;
-					com.sendCommand( com.cmdPW );
+					camera0.setPower(true);
 					powerOnOffMenuItem.Checked = false;
 					delayCheck(responseView,elp);
 				}
 				else{
-					com.cmdPoff[4] = ViscaNo;
-					com.sendCommand( com.cmdPoff );
+					camera0.setPower(false);
 					powerOnOffMenuItem.Checked = true;
 					delayCheck(responseView,elp);
 				}
-			}
-
-		//-------------------------------------------------
-		// Send commands reset
-		//
-			private void resetMenuItem_Click(object sender, EventArgs e)
-			{
-				trace( "\r\n" );
-				trace( "-----------  reset ------------" );
-		
-				off_fliport_lrrevs();
-
-				com.cmdReset[4] = ViscaNo;
-				com.sendCommand( com.cmdReset );
-				delayCheck(responseView,elp);
-
 			}
 
 		//-------------------------------------------------
@@ -3519,11 +2820,7 @@ namespace FensaTro
 				if( comPort.IsOpen )
 				{
 					off_fliport_lrrevs();
-                    // Character 9 of the address box text "FF CB xx FF" is the low hex digit of
-                    // the address byte. OR-ing in 0x80 rebuilds the header byte from it.
-                    com.cmdIFClear[1] = (byte)(hexToByte(VISCAAddrBox.Text[9])|0x80);
-                    com.cmdIFClear[4] = ViscaNo;
-                    com.sendCommand( com.cmdIFClear );
+                    camera0.ifClear();
                     delayCheck(responseView,elp);
 				}
 			}
@@ -3538,18 +2835,10 @@ namespace FensaTro
 				if( comPort.IsOpen )
 				{
 					off_fliport_lrrevs();
-					com.cmdIDWrite[4] = ViscaNo;
 					// Parses camIDText as decimal. A non-numeric entry throws FormatException, and
 					// the error is not caught.
 					uint data = Convert.ToUInt32( camIDText.Text, 10 );
-					// Splits the ID into four nibble-aligned shifts. The (byte) cast keeps all 8
-					// bits of each shift, not only the nibble. For example, ID 300 (0x12C) gives
-					// 00, 01, 12, 2C.
-					com.cmdIDWrite[5] = (byte)(data >> 12);
-					com.cmdIDWrite[6] = (byte)(data >>  8);
-					com.cmdIDWrite[7] = (byte)(data >>  4);
-					com.cmdIDWrite[8] = (byte)(data >>  0);
-					com.sendCommand( com.cmdIDWrite );
+					camera0.setCameraID( data );
                     delayCheck(responseView,elp);
 
 				}
@@ -3565,21 +2854,8 @@ namespace FensaTro
                 if (comPort.IsOpen)
                 {
                     off_fliport_lrrevs();
-                    com.cmdAddress[1] = (byte)(hexToByte(VISCAAddrBox.Text[9]) | 0x80);
-                    com.cmdAddress[2] = ViscaNo;
-                    com.sendCommand(com.cmdAddress);
+                    camera0.addressSet();
                     delayCheck(responseView, elp);
-                    // A nonzero rbuf[3] after the address reply is taken as the camera's new
-                    // number. Zero means the current number is kept.
-                    if (com.rbuf[3] != 0)
-                    {
-                        ViscaNo = com.rbuf[3];
-                        ViscaNoText.Text = ViscaNo.ToString();
-                        trace("-------------- ViscaNo=" + ViscaNo + " change----------");
-                        // The address byte is 0x82+ViscaNo. For example, number 1 gives "FF CB 83
-                        // FF".
-                        VISCAAddrBox.Text = "FF CB " + (0x82 + ViscaNo).ToString("X") + " FF";
-                    }
                 }
 			}
 
@@ -3592,14 +2868,12 @@ namespace FensaTro
 				trace( "-----------  mute ------------" );
 				if (muteMenuItem.Checked == true)
 				{
-					com.cmdMuteOff[4] = ViscaNo;
-					com.sendCommand(com.cmdMuteOff);
+					camera0.setMute(false);
 					muteMenuItem.Checked = false;
 					delayCheck(responseView, elp);
 				}
 				else{
-					com.cmdMuteOn[4] = ViscaNo;
-					com.sendCommand(com.cmdMuteOn);
+					camera0.setMute(true);
 					muteMenuItem.Checked = true;
 					delayCheck(responseView, elp);
 				}
@@ -3615,7 +2889,7 @@ namespace FensaTro
 				trace( "-----------   lens initialize ------------" );
 				if( comPort.IsOpen )
 				{
-							com.sendCommand( com.cmdIRShutterTrigg );
+							camera0.lensInitialize();
 				}
 			}
 
@@ -3629,8 +2903,7 @@ namespace FensaTro
 				trace( "-----------   comp scan ------------" );
 				if( comPort.IsOpen )
 				{
-					com.cmdCompscanAuto[4] = ViscaNo;
-					com.sendCommand( com.cmdCompscanAuto );
+					camera0.compScan();
 					delayCheck(responseView,elp);
 				}
 			}
@@ -3702,7 +2975,7 @@ namespace FensaTro
 					{
 						// Flip and LR reverse each clear both flags before setting their own, so
 						// at most one of them is on at a time.
-						openSpecialNo( 30 );
+						camera0.setPictureFlip(true);
 						off_fliport_lrrevs();
 						//--- Picture Flip on 
 						Fliport =true;
@@ -3711,6 +2984,7 @@ namespace FensaTro
 					}
 					else {
 						//--- Picture Flip off 
+						camera0.setPictureFlip(false);
 						Fliport =false;
 						pictureFlipMenuItem.Checked = false;
                         delayCheck(responseView,elp);
@@ -3727,13 +3001,14 @@ namespace FensaTro
 
 					if( lRReverseMenuItem.Checked == false )
 					{
-						openSpecialNo( 30 );
+						camera0.setLRReverse(true);
 						off_fliport_lrrevs();
 						Lrrevs =true;
 						lRReverseMenuItem.Checked = true;
                         delayCheck(responseView,elp);
 					}
 					else {
+						camera0.setLRReverse(false);
 						Lrrevs =false;
 						lRReverseMenuItem.Checked = false;
                         delayCheck(responseView,elp);
@@ -3748,16 +3023,14 @@ namespace FensaTro
 				if (freezeMenuItem.Checked == true)
 				{
 					off_fliport_lrrevs();
-					com.cmdFreezeOff[4] = ViscaNo;
-					com.sendCommand(com.cmdFreezeOff);
+					camera0.setFreeze(false);
 					freezeMenuItem.Checked = false;
 					delayCheck(responseView, elp);
 
 				}
 				else{
 					off_fliport_lrrevs();
-					com.cmdFreezeOn[4] = ViscaNo;
-					com.sendCommand(com.cmdFreezeOn);
+					camera0.setFreeze(true);
 					freezeMenuItem.Checked = true;
 					delayCheck(responseView, elp);
 				}
@@ -3772,8 +3045,7 @@ namespace FensaTro
 				trace( "-----------  effct off ------------" );
 				if( comPort.IsOpen )
 				{
-					com.cmdEFOFF[4] = ViscaNo;
-					com.sendCommand( com.cmdEFOFF );
+					camera0.setPictureEffect(0);
 					setEffectOff();
 					delayCheck(responseView,elp);
 				}
@@ -3781,10 +3053,18 @@ namespace FensaTro
 
 			private void effectNegartMenuItem_Click(object sender, EventArgs e)
 			{
+				camera0.setPictureEffect(2);
+				effctOffMenuItem.Checked = false;
+				effectNegartMenuItem.Checked = true;
+				effectBlackWhiteMenuItem.Checked = false;
 			}
 
 			private void effectBlackWhiteMenuItem_Click(object sender, EventArgs e)
 			{
+				camera0.setPictureEffect(4);
+				effctOffMenuItem.Checked = false;
+				effectNegartMenuItem.Checked = false;
+				effectBlackWhiteMenuItem.Checked = true;
 			}
 
 		//-------------------------------------------------
@@ -3801,44 +3081,16 @@ namespace FensaTro
 						// gets the last element.
 						for( int i=0,j=3;j>=0;i++,j --){
 							gbuf = ary[j] ;
-							IWAITES_write4byte( (byte)i, (byte)gbuf );
 						}
 
-						// This assigns the array reference, not a copy. Patching byte 4 therefore
-						// also changes cmdAE0000 itself.
-						com.cmdFA = com.cmdAE0000;
-						com.cmdFA[4] = ViscaNo;
-						com.sbuf[0] = com.cmdFA[0];
-						com.sbuf[1] = com.cmdFA[1];
-						com.sbuf[2] = com.cmdFA[2];
-						com.sbuf[3] = com.cmdFA[3];
-						com.sbuf[4] = com.cmdFA[4];
-						com.sbuf[5] = com.cmdFA[5];
-						com.sbuf[6] = com.cmdFA[6];
-						com.sbuf[7] = com.cmdFA[7];
-						com.sbuf[8] = com.cmdFA[8];
-						com.sbuf[9] = com.cmdFA[9];
-						com.sbuf[10] = com.cmdFA[10];
-						com.sbuf[11] = com.cmdFA[11];
-						com.sbuf[12] = com.cmdFA[12];
-						com.sbuf[13] = com.cmdFA[13];
-						com.sbuf[14] = com.cmdFA[14];
-						// sbuf is a 16-byte mirror of the command with the terminator 0xFF forced
-						// in the last slot.
-						com.sbuf[15] = (byte)0xff;
-						com.sendCommand( com.cmdFA );
+						camera0.setAEMode(0);
 						delayCheck(responseView,elp);
 
-						// Reads the mode back after setting it, so dataSetAE reflects what the
+						// Reads the mode back after setting it, so the AE menu shows what the
 						// camera actually accepted rather than what was requested.
-						queryAeMode( out com.AEGet, responseView );
+						camera0.getAEMode();
 						delayCheck(responseView,elp);
-                        dataSetAE( com.AEGet );
-						// iris limit
-						configAESCPI( AEModeMenu.Text );
 						delayCheck(responseView,elp);
-
-                        ap_FullAuto.performFullAutoAp();
 
 				}
 			}
@@ -3849,15 +3101,10 @@ namespace FensaTro
 				trace( "------------- AE_ShutterPriori(A_1000) ----------------" );
 				if( comPort.IsOpen )
 				{
-					com.cmdFA = com.cmdAE1000;
-					com.cmdFA[4] = ViscaNo;
-					com.sendCommand( com.cmdFA );
+					camera0.setAEMode(0x0A);
 					delayCheck(responseView,elp);
-					queryAeMode( out com.AEGet, responseView );
+					camera0.getAEMode();
 					delayCheck(responseView,elp);
-                    dataSetAE(com.AEGet);
-					// iris limit
-						configAESCPI( AEModeMenu.Text );
 					delayCheck(responseView,elp);
 				}
 			}
@@ -3868,15 +3115,10 @@ namespace FensaTro
 				trace( "------------- AE_IrisPriority(A_2000) ----------------" );
 				if( comPort.IsOpen )
 				{
-					com.cmdFA = com.cmdAE2000;
-					com.cmdFA[4] = ViscaNo;
-					com.sendCommand( com.cmdFA );
+					camera0.setAEMode(0x0B);
 					delayCheck(responseView,elp);
-					queryAeMode( out com.AEGet, responseView );
+					camera0.getAEMode();
 					delayCheck(responseView,elp);
-					dataSetAE(com.AEGet);
-					// iris limit
-						configAESCPI( AEModeMenu.Text );
 					delayCheck(responseView,elp);
 				}
 			}
@@ -3888,7 +3130,6 @@ namespace FensaTro
 			 	int gbuf  = 0;
 			 	for( int i=0,j=3;j>=0;i++,j --){
 			 		gbuf = ary[j] ;
-			 		IWAITES_write4byte( (byte)i, (byte)gbuf );
                 }
                 trace("------iris upper limit 1c-irisangBcmsA 2-f16m ------");
 				// This runs before the port check, so the flags are cleared even when nothing is
@@ -3898,15 +3139,10 @@ namespace FensaTro
 				trace( "------------- AE_manual(A_3000) ----------------" );
 				if( comPort.IsOpen )
 				{
-					com.cmdFA = com.cmdAE3000;
-					com.cmdFA[4] = ViscaNo;
-					com.sendCommand( com.cmdFA );
+					camera0.setAEMode(3);
 					delayCheck(responseView,elp);
-					queryAeMode( out com.AEGet, responseView );
+					camera0.getAEMode();
 					delayCheck(responseView,elp);
-					dataSetAE(com.AEGet);
-					// iris limit
-						configAESCPI( AEModeMenu.Text );
 					delayCheck(responseView,elp);
 				}
 			}
@@ -3914,16 +3150,6 @@ namespace FensaTro
 			private void AEBrightMenuItem_Click(object sender, EventArgs e)
 			{
 				trace("--------------add a0400  ------------");
-                // This buffer is immediately replaced by cmdAE5000 when the port is open, so it
-                // never reaches sendCommand.
-                com.cmdFA = new byte[] 
-                        { 0x81, 0x01, 0x04, 0x39, 0x0D, 0xFF,0x81, 0x01,0x04,
-                     0x02,0x05,0xFF,
-                            0x81, 0x01, 0x04, 0x73, 0x00, 0xFF,      // bang off
-                            0x81, 0x01, 0x04, 0x75, 0x00, 0xFF,      // bright on
-                            0x81, 0x01, 0x7E, 0x01, 0x03, 0x01, 0xFF,       // 背景光補正強
-                            0x81, 0x01, 0x04, 0x40, 0x0F, 0xFF    
-                };
 
 
 
@@ -3933,14 +3159,10 @@ namespace FensaTro
 				if( comPort.IsOpen )
 				{
 					off_fliport_lrrevs();
-					com.cmdFA = com.cmdAE5000;
-					com.cmdFA[4] = ViscaNo;
-					com.sendCommand( com.cmdFA );
+					camera0.setAEMode(0x0D);
 					delayCheck(responseView,elp);
-					queryAeMode( out com.AEGet, responseView );
+					camera0.getAEMode();
 					delayCheck(responseView,elp);
-
-					dataSetAE(com.AEGet);
 				}
 			}
 
@@ -3953,55 +3175,14 @@ namespace FensaTro
 				trace("------------ AE Spot(39-0C) ------------");
 				if( comPort.IsOpen )
 				{
-					int[,] parameter =
-					{ 
-                        { 0,0,0,0 },// no 0 
-                        { 0,0,0,0 },// no 1  spot pos.+chg.-,3 spot ehi,4 spot wid.
-                        { 0,0,0,0 },// no 2  //
-                        { 0,0,0,0 },// no 3 
-                        { 0,0,0,0 },// no 4  
-                        { 0,0,0,0 },// no 5 
-                        { 0,0,0,0 },// no 6  
-                        { 0,0,0,0 },// no 7 
-                        { 0,0,0,0 },// no 8  
-                        { 0,0,0,0 },// no 9 
-                        { 0,0,0,0 },// no 10 
-                        { 0,0,0,0 },// no 11  
-                        { 0,0,0,0 },// no 12  AE Spot   Y=0F、R=10 G=11 B=12
-					};
-
-					int i = 0;
-					for( i = 0; i<4; i++ )
+					// The spot is chosen on the grid of the spot AE dialog, which sends it itself.
+					if( spotAEDlg.Visible == true )
 					{
-						// camspot(x,y)
-						parameter[4,i] = Convert.ToInt16( camxText.Text, 10 );
-						if( i >= 2 )
-						{
-							parameter[4,i] = Convert.ToInt16( camyText.Text, 10 );
-						}
+						spotAEDlg.BringToFront();
 					}
-
-					uint ibuf=0;	
-					// Packs the low nibble of each entry from index 3 down to 0. After each even
-					// index, the value is shifted by a further 8 bits. For example, x=1 and y=2
-					// give 0x02020101.
-					for(int j=3; j >= 0; j--){
-						trace(i + "" + j + " = " + parameter[4,j].ToString("X"));
-						ibuf = (uint)(ibuf<<4);
-						ibuf = (uint)(ibuf|(uint)(parameter[4,j] & 0x0F));
-						if(0 == j%2) { ibuf = (uint)(ibuf<<8); }
+					else{
+						spotAEDlg.Show();
 					}
-
-					IWAITES_write4byte( 68, ibuf );	//x:h,l y:h,l
-
-					// Byte 3 of the 0C template is overwritten with 20 on every send.
-					com.cmdSQ0C[3] = 20;
-					com.cmdSQ0C[4] = ViscaNo;
-                    com.cmdSQ0C[7] = (byte)(ibuf >> 24);
-                    com.cmdSQ0C[8] = (byte)(ibuf >> 16);
-                    com.cmdSQ0C[9] = (byte)(ibuf >>  8);
-                    com.cmdSQ0C[10]= (byte)(ibuf >>  0);
-					com.sendCommand( com.cmdSQ0C );
 					delayCheck(responseView,elp);
 				}
 			}
@@ -4013,23 +3194,9 @@ namespace FensaTro
 			{
 				trace("\r\n------  auto mode(35-00) -------");
 
-				// rbuf[2] is whatever the last reply left behind. If it already shows this mode,
-				// the mode is cleared to 0. Otherwise the mode byte is sent. The auto entry is an
-				// exception: it sends 0x00 on a match and 0xFF otherwise.
-				if( com.rbuf[2] == 0 )
-				{
-					com.cmdSetting35[5] = 0x00;
-				}
-				else {
-					com.cmdSetting35[5] = 0xff;
-				}
-
 				if( comPort.IsOpen )
 				{
-					// cmdSetting35 is shared by all white balance entries. Byte 5 must be set
-					// before byte 4 and the send, because the last writer wins.
-					com.cmdSetting35[4] = ViscaNo;
-					com.sendCommand( com.cmdSetting35 );
+					camera0.setWBMode(0);
 					delayCheck(responseView,elp);
 
 			}
@@ -4040,18 +3207,9 @@ namespace FensaTro
 				trace( "\r\n" );
 				trace( "------------ atw mode(35-12) ------------" );
 
-				if( com.rbuf[2] == 0x12 )
-				{
-					com.cmdSetting35[5] = 0x00;
-				}
-				else {
-					com.cmdSetting35[5] = 0x12;
-				}
-
 				if( comPort.IsOpen )
 				{
-					com.cmdSetting35[4] = ViscaNo;
-					com.sendCommand( com.cmdSetting35 );
+					camera0.setWBMode(4);
 					delayCheck(responseView,elp);
 				}
 
@@ -4061,17 +3219,9 @@ namespace FensaTro
 			{
 				trace("");
 				trace("----   set  indoor mode -----");
-				if( com.rbuf[2] == 0x20 )
-				{
-					com.cmdSetting35[5] = 0x00;
-				}
-				else {
-					com.cmdSetting35[5] = 0x20;
-				}
 				if( comPort.IsOpen )
 				{
-					com.cmdSetting35[4] = ViscaNo;
-					com.sendCommand( com.cmdSetting35 );
+					camera0.setWBMode(1);
 					delayCheck(responseView,elp);
 				}
 			}
@@ -4080,17 +3230,9 @@ namespace FensaTro
 			{
 				trace("");
 				trace("----   set  outdoor mode -----");
-				if( com.rbuf[2] == 0x30 )
-				{
-					com.cmdSetting35[5] = 0x00;
-				}
-				else {
-					com.cmdSetting35[5] = 0x30;;
-				}
 				if( comPort.IsOpen )
 				{
-					com.cmdSetting35[4] = ViscaNo;
-					com.sendCommand( com.cmdSetting35 );
+					camera0.setWBMode(2);
 					delayCheck( responseView, elp );
 				}
 			}
@@ -4099,17 +3241,9 @@ namespace FensaTro
 			{
 				trace("");
 				trace("-------------set  one push mode------------");
-				if( com.rbuf[2] == 0x02 )
-				{
-					com.cmdSetting35[5] = 0x00;
-				}
-				else {
-					com.cmdSetting35[5] = 0x02;;
-				}
 				if( comPort.IsOpen )
 				{
-					com.cmdSetting35[4] = ViscaNo;
-					com.sendCommand( com.cmdSetting35 );
+					camera0.setWBMode(3);
 					delayCheck(responseView,elp);
 				}
 			}
@@ -4118,17 +3252,9 @@ namespace FensaTro
 			{
 				trace("");
 				trace("-------------set  manual wb mode------------");
-				if( com.rbuf[2] == 0x35 )
-				{
-					com.cmdSetting35[5] = 0x00;
-				}
-				else {
-					com.cmdSetting35[5] = 0x35;;
-				}
 				if( comPort.IsOpen )
 				{
-					com.cmdSetting35[4] = ViscaNo;
-					com.sendCommand( com.cmdSetting35 );
+					camera0.setWBMode(5);
 					delayCheck(responseView,elp);
 				}
 			}
@@ -4139,99 +3265,9 @@ namespace FensaTro
 			{
 				trace( "\r\n" );
 				trace("--------------------  DataScreen -------------------");
-			}
-
-			private void titleToolStripMenuItem_Click(object sender, EventArgs e)
-			{
-				trace( "\r\n" );
-				trace("--------------------  Title_Select -------------------");
-			}
-
-		//-------------------------------------------------
-		// Select function menu 
-		//			
-			private void syncInternalMenuItem_Click(object sender, EventArgs e)
-			{
-				trace( "\r\n" );
-				trace("--------------------  Sync internal -------------------");
-			}
-
-			private void syncLineLockMenuItem_Click(object sender, EventArgs e)
-			{
-				trace( "\r\n" );
-				trace("--------------------  Sync Line lock -------------------");
-			}
-
-		//-------------------------------------------------
-		// Select function menu 
-		//			
-			private void RegisterSettingItem_Click(object sender, EventArgs e)
-			{
-				trace( "\r\n" );
-				trace("--------------------  RegisterMenu -------------------");
-				RegisterDialog dlg = new RegisterDialog();
-				dlg.Show();
-			}
-
-			private void byteMemoryToolStripMenuItem_Click(object sender, EventArgs e)
-			{
-				trace( "\r\n" );
-				trace("--------------------  16Byte Memory -------------------");
-				registermemoryDialog dlg = new registermemoryDialog();
-				dlg.Show();
-			}
-
-		//-------------------------------------------------
-		// Sphecialmenu operation
-		//
-			private void spherialZoneMaskingMenuItem_Click(object sender, EventArgs e)
-			{
-				trace( "\r\n" );
-				trace("-------------------- spherial Zone Masking -------------------");
-				SphericalZoneMaskingDialog specialdlg = new SphericalZoneMaskingDialog();
-				specialdlg.Show();
-			}
-
-		//-------------------------------------------------
-		// Alarm menu operation
-		//
-			private void alarmMenu_Click(object sender, EventArgs e)
-			{
-				trace( "\r\n" );
-				trace("-------------------- MD_ON -------------------");
-				alarmSettingDialog alarmDlg = new alarmSettingDialog();
-				alarmDlg.Show();
-
-			}
-
-		//-------------------------------------------------
-		// Colorfine
-		//
-			private void ColorEnhance_Click(object sender, EventArgs e)
-			{
-				trace("-------------------- ColorEnhance -------------------");
-				ColorEnhanceDialog ColorDlg = new ColorEnhanceDialog();
-				ColorDlg.Show();
-			}
-
-		//-------------------------------------------------
-		// Backup Restore
-		//
-			private void backupToolStripMenuItem_Click(object sender, EventArgs e)
-			{
-				trace("-------------------- backupToolStripMenuItem_Click -------------------");
-				DialogResult result;
-				result =MessageBox.Show( "Backup/Restore implemented in "+Environment.NewLine+"the corresponding HD-CU software. Please use that."  ,"Error",MessageBoxButtons.OK,MessageBoxIcon.Exclamation,MessageBoxDefaultButton.Button1);
-			}
-
-		//-------------------------------------------------
-		// Version Display
-		//
-			private void versionMenuItem_Click(object sender, EventArgs e)
-			{
-                trace("-------------------- SDE Version -------------------");
-                string versionText = mrk.VERSION + Environment.NewLine + mrk.Date_Create;
-                MessageBox.Show(versionText, "Version", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				// The check mark shows the data screen state; the click sends the other state.
+				camera0.setDisplay(!dataScreenMenuItem.Checked);
+				dataScreenMenuItem.Checked = !dataScreenMenuItem.Checked;
 			}
 
 		//===============================================================
@@ -4242,28 +3278,11 @@ namespace FensaTro
 		//
 			private void mainDialog_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 			{
-				if (comPort.IsOpen)
-				{
-					// On exit, the camera is put back into a fixed state (parameter off, manual
-					// AE, gain step) before the port closes. Each step waits for its reply.
-					com.cmdWDparaOff[7] =0x1F;
-					com.cmdWDparaOff[4] = ViscaNo;
-					com.sendCommand( com.cmdWDparaOff );
-					delayCheck(responseView,elp);
-
-					com.cmdAEmodeMan[4] = ViscaNo;
-					com.sendCommand( com.cmdAEmodeMan );
-					delayCheck(responseView,elp);
-
-					com.cmdgainup18[4] = ViscaNo;
-					com.sendCommand( com.cmdgainup18 );
-					delayCheck(responseView,elp);
-				}
-
+				stopQuery();
 
 				// The port closes first, then the form and the timer are disposed, and then the
 				// application exits. Any tick that fires after the port closes would find it shut.
-				com.serialPortClose();
+				comPort.Close();
 				Dispose();
 				queryTimer.Dispose();
 				Application.Exit () ;
@@ -4285,22 +3304,18 @@ namespace FensaTro
 			}
 
 			/// <summary>
-			/// コンボボックスをつくる
+			/// 起動時にカメラの設定値を読み込む
 			/// </summary>
 			private void mainDialog_Load(object sender, System.EventArgs e)
 			{
-				// The same baud list feeds both combos, so both combos offer the same set of
-				// rates.
-				for ( int i = 0; i < baud.Length; i++ )
+				// initEnv leaves doNothing set when the user cancelled or aborted: there is no
+				// camera to run with, so the window closes.
+				if( doNothing )
 				{
-					BrateComboBox.Items.Add ( baud[i] ) ;
+					Close();
+					return;
 				}
-
-				for ( int i = 0; i < baud.Length; i++ )
-				{
-					BrateComboBox2.Items.Add ( baud[i] ) ;
-				}
-
+				queryAll();
 			}
 
 		//-------------------------------------------------
@@ -4310,18 +3325,16 @@ namespace FensaTro
 		//
 			private void autoUpdateBtn_CheckedChanged(object sender, System.EventArgs e)
 			{
-				// The QUERY_UPDATE flag mirrors the timer state. Every place that starts or stops
-				// the timer also sets this flag.
+				// The check box mirrors the timer state. Every place that starts or stops the
+				// timer also sets or reads this box.
 				if( autoUpdateBtn.Checked == true )
 				{
 					// required predetermined time queryTimerto start the timer
-						queryTimer.Enabled = true;
-						QUERY_UPDATE =true;
+						startQuery();
 				}
 				else{
 					// required predetermined time  queryTimer to stop the timer
-						queryTimer.Enabled = false;
-						QUERY_UPDATE =false;
+						stopQuery();
 				}
 			}
 
@@ -4332,14 +3345,12 @@ namespace FensaTro
 		{
 			// Polling stops while the dialog is open, so no timer query can interleave with the
 			// channel change.
-			queryTimer.Enabled = false;
-			QUERY_UPDATE = false;
+			stopQuery();
 			String NAME;
-			// Menu index 0 becomes camera number 1. The model name is indexed with the 0-based
-			// value, and the temperature table with the 1-based value.
+			// Menu index 0 becomes camera number 1.
 			int visca = ViscaData+1;
 
-			NAME = "CYRATIA-"+mc.modelNameOfHD[ViscaData]+"-SDE";
+			NAME = "Camera" + visca;
 
 			DialogResult result;
 			result =MessageBox.Show( "Switching to " + NAME + " is . Are you sure? "  , "Camera Select ",MessageBoxButtons.OKCancel,MessageBoxIcon.Exclamation,MessageBoxDefaultButton.Button1);
@@ -4347,39 +3358,33 @@ namespace FensaTro
 
 			if (DialogResult.OK == result)	
 			{	
-				Text				 = "CYRATIA-" + mc.modelNameOfHD[ViscaData] + "-SDE" ;
-				modelText.Text		 ="CYRATIA-" + mc.modelNameOfHD[ViscaData] ;
-				// Header byte is 0x80+number. For example, camera 3 gives "FF CB 83 FF".
-				VISCAAddrBox.Text	 = "FF CB " + (0x80+visca).ToString("X")+ " FF";
 				camIDText.Text		 = visca.ToString();
-				VISCAtemptext.Text	 = (mc.visca_tempData[visca] - mc.sc_tempDataTemp).ToString("D");
 				commandView.Text	= string.Empty;
 				responseView.Text	= string.Empty;
 
-				// The channel-change command is sent only when the number actually differs, so
-				// reselecting the same camera sends nothing.
+				// The camera is addressed anew only when the number actually differs.
 				if( ViscaNo != visca )
 				{
-					com.cmdChidChange[1] = (byte)(hexToByte(VISCAAddrBox.Text[9])|0x80);
-					com.cmdChidChange[2] = (byte)visca;
-					com.cmdChidChange[5] = (byte)(1);
-					com.sendCommand( com.cmdChidChange );
-					delayCheck(responseView,elp);
+					camera0.setCamNo(visca);
 				}
 
 				ViscaNoText.Text = visca.ToString();
 				ViscaNo = (uint)visca;
+				currentCamNo = visca;
 
-				// queryUpdate runs before the timer restarts, so the first refresh does not
+				// queryAll runs before the timer restarts, so the first refresh does not
 				// overlap a tick.
-				queryUpdate(300);
-				queryTimer.Enabled = true;
-				QUERY_UPDATE = true;
+				queryAll();
+				if( autoUpdateBtn.Checked == true ){
+					startQuery();
+				}
 			}
 			else{
-				// A cancel restarts polling and leaves the old camera and number in place.
-				queryTimer.Enabled = true;
-				QUERY_UPDATE = true;
+				// A cancel restarts polling, if it was on, and leaves the old camera and number
+				// in place.
+				if( autoUpdateBtn.Checked == true ){
+					startQuery();
+				}
 				return;
 			}
 		}

@@ -503,7 +503,7 @@ namespace FensaTro
 				comPort.Open();
 				// Any bytes left in the input buffer are dropped first, so the four bytes read
 				// below can only be a reply to the probe.
-				comPort.ReadExisting();
+				comPort.DiscardInBuffer();
 				// This four-byte probe checks that a camera answers at the chosen port and speed.
 				// Only the reply length is checked, not its content.
 				byte []trashStream = {0x88, 0x30, 0x01, 0xff};

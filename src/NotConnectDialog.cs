@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace FensaTro
+{
+    public partial class NotConnectDialog : Form
+    {
+        public NotConnectDialog()
+        {
+            InitializeComponent();
+        }
+    }
+}
