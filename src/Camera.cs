@@ -420,11 +420,14 @@ namespace FensaTro
             }
         }
 
+        // Logged before it goes out, so the reply never comes first in the log; shown after,
+        // since showing it may run other queued calls of the window, whose packets must not
+        // overtake this one.
         private void send(byte[] b) {
-            port.Write(b, 0, b.Length);
             string s = hex(b);
-            mainDlg.appendCommandView(s);
             writeLog("SND " + s);
+            port.Write(b, 0, b.Length);
+            mainDlg.appendCommandView(s);
         }
 
         /* receive */

@@ -56,8 +56,15 @@ sealed class App : IDisposable
     {
         Main = Wait<mainDialog>();
         Until(() => Main.IsHandleCreated && Ui(() => Main.Visible));
-        Until(() => Text("modelText") != "");
+        // The last inquiry of the first reading is the wide-D parameter one.
+        Until(() => Received().Contains("8109042DFF") && Queued() == 0);
         return this;
+    }
+
+    /// <summary>Inquiries sent and not answered yet.</summary>
+    public int Queued()
+    {
+        return ((QueryQueue)Get(Get(Main, "camera0"), "queue")).numItems;
     }
 
     public static T Wait<T>(int ms = 10000) where T : Form
@@ -114,6 +121,11 @@ sealed class App : IDisposable
             .GetValue(owner);
     }
 
+    public object Get(string name)
+    {
+        return Get(Main, name);
+    }
+
     public T Ctl<T>(string name)
     {
         return (T)Get(Main, name);
@@ -133,14 +145,17 @@ sealed class App : IDisposable
 
     public static void Click(Form form, string button)
     {
-        form.Invoke((Action)(() => ((Button)Get(form, button)).PerformClick()));
+        form.Invoke((Action)(() => Press(Get(form, button))));
     }
 
     public void Click(string item)
     {
-        Ui(() =>
-        {
-            object c = Get(Main, item);
+        Ui(() => Press(Get(Main, item)));
+    }
+
+    /// <summary>Clicks a button, check box, radio button or menu item as the mouse does.</summary>
+    public static void Press(object c)
+    {
             if (c is ToolStripItem)
             {
                 ((ToolStripItem)c).PerformClick();
@@ -156,7 +171,45 @@ sealed class App : IDisposable
             {
                 c.GetType().GetMethod("PerformClick").Invoke(c, null);
             }
-        });
+    }
+
+    /// <summary>Drags a bar of the window to v: press, move, release.</summary>
+    public void Drag(string bar, int v)
+    {
+        var down = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
+        Call(bar + "_MouseDown", Get(Main, bar), down);
+        Ui(() => Ctl<TrackBar>(bar).Value = v);
+        MethodInfo scroll = typeof(mainDialog).GetMethod(bar + "_Scroll", BindingFlags.Instance | BindingFlags.NonPublic);
+        if (scroll != null)
+        {
+            Call(bar + "_Scroll", Get(Main, bar), EventArgs.Empty);
+        }
+        Call(bar + "_MouseUp", Get(Main, bar), down);
+    }
+
+    /// <summary>Presses a button of the window and lets it go.</summary>
+    public void Hold(string button)
+    {
+        var e = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
+        Call(button + "_MouseDown", Get(Main, button), e);
+        Call(button + "_MouseUp", Get(Main, button), e);
+    }
+
+    /// <summary>Waits for a modal box (a form of the named type) and closes it with r.</summary>
+    public static string Answer(string type, DialogResult r)
+    {
+        Form box = null;
+        Until(() => (box = Forms().FirstOrDefault(f => f.GetType().Name == type && f.Visible)) != null);
+        string text = (string)box.Invoke((Func<string>)(() => string.Join("|",
+            new[] { box.Text }.Concat(box.Controls.Cast<Control>().Select(c => c.Text)))));
+        box.Invoke((Action)(() => box.DialogResult = r));
+        return text;
+    }
+
+    /// <summary>Waits until the last packet the camera received is hex.</summary>
+    public void Sent(string hex)
+    {
+        Until(() => Received().LastOrDefault() == hex);
     }
 
     /// <summary>Every packet the stand-in received so far, as upper-case hex lines.</summary>
