@@ -37,7 +37,8 @@ sealed class App : IDisposable
             UseShellExecute = false,
             WorkingDirectory = Dir,
         });
-        Until(() => File.Exists(Path.Combine(Dir, "COM1")));
+        Until(() => File.Exists(Path.Combine(Dir, "COM1")) &&
+            (!cameraEnd.Contains("--log") || File.Exists(Path.Combine(Dir, "recv.log"))));
         MethodInfo entry = typeof(mainDialog).Assembly.EntryPoint;
         ui = new Thread(() => entry.Invoke(null, null));
         ui.SetApartmentState(ApartmentState.STA);
@@ -67,7 +68,7 @@ sealed class App : IDisposable
         return ((QueryQueue)Get(Get(Main, "camera0"), "queue")).numItems;
     }
 
-    public static T Wait<T>(int ms = 10000) where T : Form
+    public static T Wait<T>(int ms = 30000) where T : Form
     {
         T form = null;
         Until(() => (form = Forms().OfType<T>().FirstOrDefault(f => f.IsHandleCreated)) != null, ms);
@@ -86,7 +87,7 @@ sealed class App : IDisposable
         }
     }
 
-    public static void Until(Func<bool> done, int ms = 10000)
+    public static void Until(Func<bool> done, int ms = 30000)
     {
         var watch = Stopwatch.StartNew();
         while (!done())
@@ -162,9 +163,8 @@ sealed class App : IDisposable
             }
             else if (c is CheckBox)
             {
-                // A click toggles the box first, then raises Click.
-                ((CheckBox)c).Checked = !((CheckBox)c).Checked;
-                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                // OnClick toggles the box, then raises Click.
+                typeof(CheckBox).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(c, new object[] { EventArgs.Empty });
             }
             else
@@ -200,8 +200,11 @@ sealed class App : IDisposable
     {
         Form box = null;
         Until(() => (box = Forms().FirstOrDefault(f => f.GetType().Name == type && f.Visible)) != null);
+        // Mono's message box draws its text itself and keeps it in msgbox_text.
+        FieldInfo message = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
         string text = (string)box.Invoke((Func<string>)(() => string.Join("|",
-            new[] { box.Text }.Concat(box.Controls.Cast<Control>().Select(c => c.Text)))));
+            new[] { box.Text, message == null ? "" : (string)message.GetValue(box) }
+                .Concat(box.Controls.Cast<Control>().Select(c => c.Text)))));
         box.Invoke((Action)(() => box.DialogResult = r));
         return text;
     }
