@@ -31,40 +31,42 @@ namespace FensaTro
             mainDlg = s;
         }
 
+        // The completion of a register write.
+        static readonly Regex completion = new Regex("9051FF");
+
         /// <summary>
-        /// Pumps messages until the response view holds a line that matches, or about one second
-        /// passes. Returns the line, or null when nothing came.
+        /// Pumps messages until the response view holds a match of r, or about one second
+        /// passes. Returns the match, or null when nothing came.
         /// </summary>
-        private string waitInquiryReply()
+        private string waitReply(Regex r)
         {
             int start = Environment.TickCount;
             while (Environment.TickCount - start < 1000)
             {
                 Application.DoEvents();
-                Match m = inquiryReply.Match(mainDlg.readResponseView());
+                Match m = r.Match(mainDlg.readResponseView());
                 if (m.Success)
                 {
-                    return m.Groups[1].Value;
+                    return m.Groups[0].Value.TrimEnd('\r');
                 }
             }
             return null;
         }
 
         /// <summary>
-        /// Pumps messages until the completion "9051FF" shows, or about one second passes.
+        /// The file named in the box; when the box is empty, the one the user picks with dlg.
         /// </summary>
-        private bool waitCompletion()
+        private bool chooseFile(FileDialog dlg)
         {
-            int start = Environment.TickCount;
-            while (Environment.TickCount - start < 1000)
+            if (fileNameText.Text == "")
             {
-                Application.DoEvents();
-                if (mainDlg.readResponseView().Contains("9051FF"))
+                if (dlg.ShowDialog() != DialogResult.OK)
                 {
-                    return true;
+                    return false;
                 }
+                fileNameText.Text = dlg.FileName;
             }
-            return false;
+            return true;
         }
 
         /// <summary>
@@ -72,14 +74,9 @@ namespace FensaTro
         /// </summary>
         private void backupBtn_Click(object sender, EventArgs e)
         {
-            if (fileNameText.Text == "")
+            if (!chooseFile(new SaveFileDialog()))
             {
-                SaveFileDialog dlg = new SaveFileDialog();
-                if (dlg.ShowDialog() != DialogResult.OK)
-                {
-                    return;
-                }
-                fileNameText.Text = dlg.FileName;
+                return;
             }
 
             statusLabel.Text = "Reading...";
@@ -88,7 +85,7 @@ namespace FensaTro
             {
                 mainDlg.clearResponseView();
                 cam.getRegister(reg);
-                string reply = waitInquiryReply();
+                string reply = waitReply(inquiryReply);
                 if (reply != null && reply.StartsWith("9050"))
                 {
                     // The value comes as two nibbles, 0p 0q.
@@ -105,14 +102,9 @@ namespace FensaTro
         /// </summary>
         private void restoreBtn_Click(object sender, EventArgs e)
         {
-            if (fileNameText.Text == "")
+            if (!chooseFile(new OpenFileDialog()))
             {
-                OpenFileDialog dlg = new OpenFileDialog();
-                if (dlg.ShowDialog() != DialogResult.OK)
-                {
-                    return;
-                }
-                fileNameText.Text = dlg.FileName;
+                return;
             }
 
             statusLabel.Text = "Writing...";
@@ -128,7 +120,7 @@ namespace FensaTro
                 int val = Convert.ToInt32(parts[1], 16);
                 mainDlg.clearResponseView();
                 cam.setRegister(reg, val);
-                if (waitCompletion())
+                if (waitReply(completion) != null)
                 {
                     count++;
                 }

@@ -57,6 +57,15 @@ namespace FensaTro
 			effectBlackWhiteMenuItem.Checked = false;
 		}
 
+		// An on/off reading: 0 unchecks the box, anything else checks it.
+		private void showOnOff(CheckBox box, int s){
+			if(this.InvokeRequired == true){
+				this.Invoke(new justProxy(() => showOnOff(box, s)));
+			}else{
+				box.Checked = (0 != s);
+			}
+		}
+
 		//===============================================================
 		// Camera callbacks: they may come from the receive thread, so each one
 		// hops to the UI thread first. Sliders are not moved while being dragged.
@@ -187,26 +196,10 @@ namespace FensaTro
 			}
 		}
 		public void setAutoFocusBtn(int s){
-			if(this.InvokeRequired == true){
-				this.Invoke(new updateVal(setAutoFocusBtn), new Object[]{ s });
-			}else{
-				if(0 == s){
-					autoFocusOn.Checked = false;
-				}else{
-					autoFocusOn.Checked = true;
-				}
-			}
+			showOnOff(autoFocusOn, s);
 		}
 		public void setDZoomBtn(int s){
-			if(this.InvokeRequired == true){
-				this.Invoke(new updateVal(setDZoomBtn), new Object[]{ s });
-			}else{
-				if(0 == s){
-					dZoomBtn.Checked = false;
-				}else{
-					dZoomBtn.Checked = true;
-				}
-			}
+			showOnOff(dZoomBtn, s);
 		}
 		public void setAFSensBtns(int low){
 			if(this.InvokeRequired == true){
@@ -222,48 +215,16 @@ namespace FensaTro
 			}
 		}
 		public void setCombineModeBtn(int s){
-			if(this.InvokeRequired == true){
-				this.Invoke(new updateVal(setCombineModeBtn), new Object[]{ s });
-			}else{
-				if(0 == s){
-					combineModeBtn.Checked = false;
-				}else{
-					combineModeBtn.Checked = true;
-				}
-			}
+			showOnOff(combineModeBtn, s);
 		}
 		public void setBackLightBtn(int s){
-			if(this.InvokeRequired == true){
-				this.Invoke(new updateVal(setBackLightBtn), new Object[]{ s });
-			}else{
-				if(0 == s){
-					backLightBtn.Checked = false;
-				}else{
-					backLightBtn.Checked = true;
-				}
-			}
+			showOnOff(backLightBtn, s);
 		}
 		public void setExpCompBtn(int s){
-			if(this.InvokeRequired == true){
-				this.Invoke(new updateVal(setExpCompBtn), new Object[]{ s });
-			}else{
-				if(0 == s){
-					expCompBtn.Checked = false;
-				}else{
-					expCompBtn.Checked = true;
-				}
-			}
+			showOnOff(expCompBtn, s);
 		}
 		public void setAutoSlowShutterBtn(int s){
-			if(this.InvokeRequired == true){
-				this.Invoke(new updateVal(setAutoSlowShutterBtn), new Object[]{ s });
-			}else{
-				if(0 == s){
-					autoSlowShtterBtn.Checked = false;
-				}else{
-					autoSlowShtterBtn.Checked = true;
-				}
-			}
+			showOnOff(autoSlowShtterBtn, s);
 		}
 		public void setDataScreenBtn(int s){
 			if(this.InvokeRequired == true){
@@ -279,48 +240,16 @@ namespace FensaTro
 			}
 		}
 		public void setICRBtn(int s){
-			if(this.InvokeRequired == true){
-				this.Invoke(new updateVal(setICRBtn), new Object[]{ s });
-			}else{
-				if(0 == s){
-					ICRModeBtn.Checked = false;
-				}else{
-					ICRModeBtn.Checked = true;
-				}
-			}
+			showOnOff(ICRModeBtn, s);
 		}
 		public void setAutoICRBtn(int s){
-			if(this.InvokeRequired == true){
-				this.Invoke(new updateVal(setAutoICRBtn), new Object[]{ s });
-			}else{
-				if(0 == s){
-					autoICRModeBtn.Checked = false;
-				}else{
-					autoICRModeBtn.Checked = true;
-				}
-			}
+			showOnOff(autoICRModeBtn, s);
 		}
 		public void setHighSensitivityBtn(int s){
-			if(this.InvokeRequired == true){
-				this.Invoke(new updateVal(setHighSensitivityBtn), new Object[]{ s });
-			}else{
-				if(0 == s){
-					checkBox_HighSense.Checked = false;
-				}else{
-					checkBox_HighSense.Checked = true;
-				}
-			}
+			showOnOff(checkBox_HighSense, s);
 		}
 		public void setIRCorrectionBtn(int s){
-			if(this.InvokeRequired == true){
-				this.Invoke(new updateVal(setIRCorrectionBtn), new Object[]{ s });
-			}else{
-				if(0 == s){
-					checkBox_IRCorrection.Checked = false;
-				}else{
-					checkBox_IRCorrection.Checked = true;
-				}
-			}
+			showOnOff(checkBox_IRCorrection, s);
 		}
 		public void setWBModeChecks(int m){
 			if(this.InvokeRequired == true){

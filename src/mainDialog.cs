@@ -495,6 +495,8 @@ namespace FensaTro
 				backupDlg         = new BackupRestoreDialog();
 
 				maxZoom           = 0x4000;
+				// The probe's address set makes the camera number 1.
+				currentCamNo      = 1;
 
 				comPort.PortName  = initDlg.getPortName();
 				comPort.BaudRate  = initDlg.getBaudRate();
