@@ -436,8 +436,9 @@ namespace FensaTro
             List<byte> buf = new List<byte>();
             while (true) {
                 // The callbacks marshal through the window's handle: read nothing before it exists
-                // (bytes wait in the port) or after it is gone.
-                if (!mainDlg.IsHandleCreated) {
+                // (bytes wait in the port) or after it is gone. Mono reports InvokeRequired only
+                // once the handle is fully created; before that Invoke would run here.
+                if (!mainDlg.IsHandleCreated || !mainDlg.InvokeRequired) {
                     Thread.Sleep(100);
                     continue;
                 }
