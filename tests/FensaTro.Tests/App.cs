@@ -206,6 +206,8 @@ sealed class App : IDisposable
             new[] { box.Text, message == null ? "" : (string)message.GetValue(box) }
                 .Concat(box.Controls.Cast<Control>().Select(c => c.Text)))));
         box.Invoke((Action)(() => box.DialogResult = r));
+        // Its modal loop must end before the window may close.
+        Until(() => !box.IsHandleCreated);
         return text;
     }
 
