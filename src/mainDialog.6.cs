@@ -13,7 +13,8 @@ namespace FensaTro
 		// Helpers
 
 		private byte strToByte(string s){
-			return Memory16Bytes.strToByte(s);
+			// One character is a single hex digit ("0" gives 0).
+			return Memory16Bytes.strToByte(s.Length == 1 ? "0" + s : s);
 		}
 		private void setFocusRange(int max){
 			focusSlider.SetRange(0, max);

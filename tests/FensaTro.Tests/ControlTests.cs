@@ -99,6 +99,9 @@ public class ControlTests
                 new[] { "irisText", "gainText", "shutterText", "brightText", "expCompText", "slowAEText", "G_Limittext" }
                     .Select(app.Text));
             Assert.All(new[] { "autoSlowShtterBtn", "expCompBtn", "backLightBtn" }, c => Assert.True(Checked(app, c), c));
+            // An empty limit box sends limit 0.
+            app.Ui(() => app.Ctl<TextBox>("G_Limittext").Text = "");
+            Clicks(app, "G_LimitSetBtn", "8101042C00FF");
 
             // The down buttons step back.
             foreach (var (button, hex) in new[] { ("irisCloseBtn", "8101040B03FF"), ("gainLowBtn", "8101040C03FF"),
