@@ -12,6 +12,8 @@ namespace FensaTro
             descs = new CameraDesc[128];
             for (int id = 0; id < 128; id++) {
                 descs[id] = new CameraDesc();
+                // Wide-D comes with the models from ID 68 up, where setCameraCap keeps its On button.
+                descs[id].WideD = 68 <= id;
                 if (modelTexts.modelName[id] != null) {
                     descs[id].name = modelTexts.modelName[id];
                     // The PAL models are the names that end in "P".

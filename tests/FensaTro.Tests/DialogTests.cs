@@ -96,11 +96,11 @@ public class DialogTests
     {
         using (var app = new App().Started())
         {
-            // groupBox5 is hidden on every model (no description sets WideD), so its handlers are called.
-            foreach (var c in new[] { ("WD_Off", "WideD_Off_Click", "03"), ("WD_Auto", "WideD_Auto_Click", "00"),
-                ("WD_Ratio", "WideD_Ratio_Click", "04"), ("WD_DverCompati", "WideD_DverCompati_Click", "06"), ("WideD", "WideD_Click", "02") })
+            // Model 80 has wide-D.
+            Assert.True(app.Ui(() => app.Ctl<Control>("groupBox5").Visible));
+            foreach (var c in new[] { ("WD_Off", "03"), ("WD_Auto", "00"), ("WD_Ratio", "04"), ("WD_DverCompati", "06"), ("WideD", "02") })
             {
-                Sends(app, () => app.Call(c.Item2, app.Get(c.Item1), EventArgs.Empty), "8101043D" + c.Item3 + "FF");
+                Sends(app, () => app.Click(c.Item1), "8101043D" + c.Item2 + "FF");
             }
             app.Ui(() =>
             {
@@ -113,13 +113,16 @@ public class DialogTests
                 app.Ctl<TextBox>("WDparashorttext").Text = "5";
             });
             // Exposure 90 = 5A in two nibbles, long 18 = 12 and short 5 in two each.
-            Sends(app, () => app.Call("WDparasetBtn_Click", app.Get("WDparasetBtn"), EventArgs.Empty),
-                "8101042D0002010302050A01020005FF");
+            Sends(app, () => app.Click("WDparasetBtn"), "8101042D0002010302050A01020005FF");
             // Texts typed and not applied give way to the camera's values.
             app.Ui(() => app.Ctl<TextBox>("WDparaextimetext").Text = app.Ctl<TextBox>("WDparashorttext").Text = "1");
             app.Refreshed("WDparanormtext", "18");
             App.Until(() => app.Text("WDparaextimetext") == "90" && app.Text("WDparashorttext") == "5");
             Assert.True(app.Ui(() => app.Ctl<RadioButton>("WideD").Checked));
+        }
+        using (var app = new App(model: 0x1B).Started())
+        {
+            Assert.False(app.Ui(() => app.Ctl<Control>("groupBox5").Visible));
         }
     }
 
