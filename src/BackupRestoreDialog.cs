@@ -128,9 +128,13 @@ namespace FensaTro
             statusLabel.Text = "Done: " + count.ToString() + " registers restored";
         }
 
+        /// <summary>
+        /// The dialog is shown modally: setting the result ends ShowDialog and enables the main
+        /// window again, which Mono leaves disabled after a plain Hide.
+        /// </summary>
         private void closeBtn_Click(object sender, EventArgs e)
         {
-            this.Hide();
+            this.DialogResult = DialogResult.Cancel;
         }
     }
 }

@@ -16,7 +16,7 @@ namespace FensaTro
             Q_MEM16, Q_FACTORY, Q_EEPROM
         }
 
-        // Last colour enhancement values read from the camera (written back by mainDialog).
+        // Last colour enhancement values read from the camera (written back by mainDialog) or sent to it.
         public int ColorEnhancementThresholdLevel;
         public int ColorEnhancementColor1;
         public int ColorEnhancementColor2;
@@ -58,8 +58,12 @@ namespace FensaTro
             memDlg = s;
         }
 
+        // Replies to the old camera's inquiries will not come.
         public void setCamNo(int n) {
             camNo = n;
+            lock (queue) {
+                queue.clear();
+            }
         }
 
         public int getModelID() {
@@ -268,8 +272,17 @@ namespace FensaTro
             cmd(0x04, 0x20, (byte)thr, 0x00, (byte)hy, (byte)hcr, (byte)hcb, (byte)ly, (byte)lcr, (byte)lcb);
         }
 
-        public void setColorEnhance2(int thr, int c1, int c2) { cmd(0x7E, 0x04, 0x20, (byte)thr, (byte)c1, (byte)c2); }
-        public void setColorEnhanceON(bool b) { cmd(0x04, 0x50, onOff(b)); }
+        public void setColorEnhance2(int thr, int c1, int c2) {
+            ColorEnhancementThresholdLevel = thr;
+            ColorEnhancementColor1 = c1;
+            ColorEnhancementColor2 = c2;
+            cmd(0x7E, 0x04, 0x20, (byte)thr, (byte)c1, (byte)c2);
+        }
+
+        public void setColorEnhanceON(bool b) {
+            ColorEnhancementColorON = b ? 1 : 0;
+            cmd(0x04, 0x50, onOff(b));
+        }
 
         /* privacy zone */
 

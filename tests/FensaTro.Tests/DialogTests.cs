@@ -222,16 +222,10 @@ public class DialogTests
     }
 
     [Fact]
-    public void ColorEnhanceAndVersionDialogsWork()
+    public void ColorEnhanceBackupRestoreAndVersionDialogsWork()
     {
         using (var app = new App(model: 80).Started())
         {
-            Form version = Modal<VersionDialog>(app, "versionMenuItem");
-            Assert.Equal("FensaTro Version " + typeof(mainDialog).Assembly.GetName().Version,
-                version.Invoke((Func<string>)(() => Of<Label>(version, "versionLabel").Text)));
-            App.Click(version, "okBtn");
-            App.Until(() => !version.Visible);
-
             app.Click("ColorEnhance");
             object ce = app.Get("ColorEnhanceDlg");
             app.Ui(() =>
@@ -244,7 +238,53 @@ public class DialogTests
             });
             Sends(app, () => Press(app, ce, "setBtn"), "810104201000010203040506FF");
 
+            // Backup reads every register into the file; closing the dialog gives the window back.
+            string file = Path.Combine(app.Dir, "registers.txt");
+            Form backup = Modal<BackupRestoreDialog>(app, "backupToolStripMenuItem");
+            backup.Invoke((Action)(() => Of<TextBox>(backup, "fileNameText").Text = file));
+            App.Click(backup, "backupBtn");
+            Assert.Contains("72=01", File.ReadAllLines(file));
+            App.Click(backup, "closeBtn");
+            App.Until(() => app.Ui(() => app.Main.Enabled));
+            // Register 72 changes; Restore, opened again, writes every saved value back.
+            Sends(app, () => Direct(app, "81010424720003FF"), "81010424720003FF");
+            int n = app.Received().Length;
+            App.Click(Modal<BackupRestoreDialog>(app, "backupToolStripMenuItem"), "restoreBtn");
+            Assert.Equal(128, app.Received().Skip(n).Count(p => p.StartsWith("81010424")));
+            Assert.Equal("Done: 128 registers restored",
+                backup.Invoke((Func<string>)(() => Of<Label>(backup, "statusLabel").Text)));
+            App.Click(backup, "closeBtn");
+            App.Until(() => app.Ui(() => app.Main.Enabled));
+            Direct(app, "8109042472FF");
+            App.Until(() => app.Text("responseView").EndsWith("90500001FF\r\n"));
 
+            Form version = Modal<VersionDialog>(app, "versionMenuItem");
+            Assert.Equal("FensaTro Version " + typeof(mainDialog).Assembly.GetName().Version,
+                version.Invoke((Func<string>)(() => Of<Label>(version, "versionLabel").Text)));
+            App.Click(version, "okBtn");
+            App.Until(() => !version.Visible);
+        }
+        using (var app = new App(model: 92).Started())
+        {
+            // This family opens the second dialog with the values read at start.
+            object ce2 = app.Get("ColorEnhanceDlg2");
+            App.Until(() => app.Ui(() => Of<NumericUpDown>(ce2, "thresholdLevel").Value) == 0x20);
+            app.Click("ColorEnhance");
+            Assert.False(app.Ui(() => ((Form)app.Get("ColorEnhanceDlg")).Visible));
+            app.Ui(() =>
+            {
+                Of<NumericUpDown>(ce2, "thresholdLevel").Value = 0x40;
+                Of<NumericUpDown>(ce2, "color1").Value = 3;
+                Of<NumericUpDown>(ce2, "color2").Value = 5;
+            });
+            Sends(app, () => Press(app, ce2, "setBtn"), "81017E0420400305FF");
+            Sends(app, () => Press(app, ce2, "colorEnhanceOnBtn"), "8101045002FF");
+            // Reopened, it shows what was set.
+            Press(app, ce2, "closeBtn");
+            app.Click("ColorEnhance");
+            Assert.True(app.Ui(() => ((Form)ce2).Visible && Of<NumericUpDown>(ce2, "thresholdLevel").Value == 0x40
+                && Of<NumericUpDown>(ce2, "color1").Value == 3 && Of<NumericUpDown>(ce2, "color2").Value == 5
+                && Of<CheckBox>(ce2, "colorEnhanceOnBtn").Checked));
         }
     }
 

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 using FensaTro;
 using Xunit;
 
-/// <summary>The rules the jobs rest on: the inquiry queue, reply decoding, the model switch,
-/// the range checks and the password gate.</summary>
+/// <summary>The rules the jobs rest on: the inquiry queue, reply decoding, the camera and model
+/// switches, the range checks and the password gate.</summary>
 public class RuleTests
 {
     [Fact]
@@ -61,6 +61,25 @@ public class RuleTests
             app.Call("directCommandBox_KeyDown", app.Get("directCommandBox"), new KeyEventArgs(Keys.Enter));
             app.Sent("8101040702FF");
             Assert.Equal(new[] { "8101040702FF" }, app.Received().Skip(before));
+        }
+    }
+
+    [Fact]
+    public void InquiriesToACameraThatDoesNotAnswerAreDroppedOnSelectingAnother()
+    {
+        using (var app = new App().Started())
+        {
+            // Nothing answers at address 3; back at camera 1 each reply meets its own inquiry.
+            foreach (string n in new[] { "3", "1" })
+            {
+                app.Later(() => app.Click("camera" + n + "MenuItem"));
+                App.Answer("MessageBoxForm", DialogResult.OK);
+                App.Until(() => app.Text("ViscaNoText") == n);
+            }
+            // Camera 1's reading leaves no inquiry waiting.
+            App.Until(() => app.Queued() == 0);
+            app.Click("AEManualMenuItem");
+            App.Until(() => app.Ui(() => app.Ctl<ToolStripMenuItem>("AEManualMenuItem").Checked));
         }
     }
 
