@@ -109,6 +109,9 @@ public class ViewTests
         }
         finally
         {
+            // When Return closes the dialog, xdotool's release goes to a window that is gone and
+            // the key stays down, repeating into the next test's dialogs: release it here.
+            Process.Start("xdotool", "keyup Return").WaitForExit();
             if (program != null && !program.HasExited)
             {
                 program.Kill();
