@@ -512,8 +512,8 @@ namespace FensaTro
         }
 
         /// <summary>
-        /// Only the first two characters of each box are read, one hex digit each. ToUInt16 never
-        /// returns a negative value, so only the upper bound of 0xF can fail. Each check stops the
+        /// Only the first two characters of each box are read, one hex digit each. A missing or
+        /// non-hex digit fails the parse and shows the range message. Each check stops the
         /// chain at the first bad digit, and nothing is sent until all four digits pass.
         /// </summary>
         private void MDfuncset_Click(object sender, EventArgs e)
@@ -521,8 +521,9 @@ namespace FensaTro
             MDtextthreshold.Select(0, 1);
             String MDthresholdtmp;
             MDthresholdtmp = MDtextthreshold.SelectedText;
-            int val0 = Convert.ToUInt16(MDthresholdtmp, 16);
-            if ((val0 < 0x0) || (val0 > 0xf))
+            int val0;
+            bool parsed0 = Int32.TryParse(MDthresholdtmp, System.Globalization.NumberStyles.AllowHexSpecifier, null, out val0);
+            if (!parsed0 || (val0 < 0x0) || (val0 > 0xf))
             {
                 MessageBox.Show("invalid Range.");
             }
@@ -531,8 +532,9 @@ namespace FensaTro
                 MDtextthreshold.Select(1, 1);
                 String MDthreshold1tmp;
                 MDthreshold1tmp = MDtextthreshold.SelectedText;
-                int val1 = Convert.ToUInt16(MDthreshold1tmp, 16);
-                if ((val1 < 0x0) || (val1 > 0xf))
+                int val1;
+                bool parsed1 = Int32.TryParse(MDthreshold1tmp, System.Globalization.NumberStyles.AllowHexSpecifier, null, out val1);
+                if (!parsed1 || (val1 < 0x0) || (val1 > 0xf))
                 {
                     MessageBox.Show("invalid Range.");
                 }
@@ -541,8 +543,9 @@ namespace FensaTro
                     MDtextinterval.Select(0, 1);
                     String MDintervaltmp;
                     MDintervaltmp = MDtextinterval.SelectedText;
-                    int intch0 = Convert.ToUInt16(MDintervaltmp, 16);
-                    if ((intch0 < 0x0) || (intch0 > 0xf))
+                    int intch0;
+                    bool parsed2 = Int32.TryParse(MDintervaltmp, System.Globalization.NumberStyles.AllowHexSpecifier, null, out intch0);
+                    if (!parsed2 || (intch0 < 0x0) || (intch0 > 0xf))
                     {
                         MessageBox.Show("invalid Range.");
                     }
@@ -551,8 +554,9 @@ namespace FensaTro
                         MDtextinterval.Select(1, 1);
                         String MDinterval1tmp;
                         MDinterval1tmp = MDtextinterval.SelectedText;
-                        int intch1 = Convert.ToUInt16(MDinterval1tmp, 16);
-                        if ((intch1 < 0x0) || (intch1 > 0xf))
+                        int intch1;
+                        bool parsed3 = Int32.TryParse(MDinterval1tmp, System.Globalization.NumberStyles.AllowHexSpecifier, null, out intch1);
+                        if (!parsed3 || (intch1 < 0x0) || (intch1 > 0xf))
                         {
                             MessageBox.Show("invalid Range.");
                         }
@@ -647,26 +651,28 @@ namespace FensaTro
         /// <summary>
         /// The end must be greater than the start on both axes. Because the end is the cell plus
         /// one, choosing the same cell as the start still passes. When the check fails, the end
-        /// values are already stored, but the box stays blank.
+        /// is not stored and the box stays blank.
         /// </summary>
         private void MDsetendpos_Click(object sender, EventArgs e)
         {
             MDsettxtend0.Text = " ";
-            endposx = Convert.ToUInt16(MDsxend, 16);
-            endposy = Convert.ToUInt16(MDsyend, 16);
-            if ((endposx <= strposx) || (endposy <= strposy))
+            int x = Convert.ToUInt16(MDsxend, 16);
+            int y = Convert.ToUInt16(MDsyend, 16);
+            if ((x <= strposx) || (y <= strposy))
             {
                 MessageBox.Show("invalid Range.");
             }
             else
             {
+                endposx = x;
+                endposy = y;
                 MDsettxtend0.Text = "[ " + MDsxend + " , " + MDsyend + " ]";
             }
         }
 
         /// <summary>
-        /// Sends whatever start and end were last stored, even if the end check failed, for the
-        /// frame picked by the radio buttons.
+        /// Sends the start and the last end that passed its check, for the frame picked by the
+        /// radio buttons.
         /// </summary>
         private void MDwinsetbtn_Click(object sender, EventArgs e)
         {

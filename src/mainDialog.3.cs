@@ -55,10 +55,18 @@ namespace FensaTro
             wdBlackInt = strToByte("0" + comboBox1_WDSetParaBlackInt.SelectedIndex);
 
             strNormGain = WDparanormtext.Text;
-            // Convert.ToInt16 accepts only -32768 to 32767 and throws on empty or non-numeric
-            // text.
-            normGain = System.Convert.ToInt16(strNormGain);
             strShortGain = WDparashorttext.Text;
+            // Convert.ToInt16 accepts only -32768 to 32767 and throws on empty or non-numeric
+            // text, so such text, and an exposure text that int.Parse would refuse, shows the
+            // range message and nothing is sent.
+            short gain;
+            if (!Int16.TryParse(strNormGain, out gain) || !Int16.TryParse(strShortGain, out gain)
+                || !int.TryParse(WDparaextimetext.Text, System.Globalization.NumberStyles.Number, null, out short2))
+            {
+                MessageBox.Show("Invalid Range.");
+                return;
+            }
+            normGain = System.Convert.ToInt16(strNormGain);
             shortGain = System.Convert.ToInt16(strShortGain);
 
             // The exposure text is read as a decimal number and split into two 4-bit fields. For
@@ -157,32 +165,43 @@ namespace FensaTro
             // shows the completion reply "9051FF". The next command is sent only after that.
             // DoEvents keeps the form pumping so the reply can appear in the view while this
             // handler runs.
+            // A step with no completion within 10 seconds (no reply, or an error reply) ends the
+            // sequence there.
+            int start = Environment.TickCount;
             responseView.Clear();
             camera0.setDigitalZoom(false);
             string strResponse;
             while (true)
             {
                 Application.DoEvents();
+                if (Environment.TickCount - start > 10000)
+                    return;
                 strResponse = responseView.Text;
                 if (strResponse.Contains("9051FF"))
                     break;
             }
 
+            start = Environment.TickCount;
             responseView.Clear();
             camera0.directZoom(0x4000);
             while (true)
             {
                 Application.DoEvents();
+                if (Environment.TickCount - start > 10000)
+                    return;
                 strResponse = responseView.Text;
                 if (strResponse.Contains("9051FF"))
                 break;
             }
 
+            start = Environment.TickCount;
             responseView.Clear();
             camera0.setAutoFocus(true);
             while (true)
             {
                 Application.DoEvents();
+                if (Environment.TickCount - start > 10000)
+                    return;
                 strResponse = responseView.Text;
                 if (strResponse.Contains("9051FF"))
                 break;
@@ -192,11 +211,14 @@ namespace FensaTro
             // thread for that time.
             System.Threading.Thread.Sleep(1000);
 
+            start = Environment.TickCount;
             responseView.Clear();
             camera0.setAutoFocus(false);
             while (true)
             {
                 Application.DoEvents();
+                if (Environment.TickCount - start > 10000)
+                    return;
                 strResponse = responseView.Text;
                 if (strResponse.Contains("9051FF"))
                 break;
@@ -482,8 +504,10 @@ namespace FensaTro
             // The text is read as hex with no "0x" prefix, so "FF" is 255. Eight hex digits can
             // wrap to a negative int, for example "FFFFFFFF" gives -1. The lower bound below
             // rejects that case as well as values over 255.
-            int h = int.Parse(phaseReversalData.Text, System.Globalization.NumberStyles.AllowHexSpecifier);
-            if (0 > h || h > 255)
+            // Empty or non-hex text fails the parse and gets the same message.
+            int h;
+            bool parsed = int.TryParse(phaseReversalData.Text, System.Globalization.NumberStyles.AllowHexSpecifier, null, out h);
+            if (!parsed || 0 > h || h > 255)
             {
                 System.Windows.Forms.MessageBox.Show("Invalid Range.");
                 return;

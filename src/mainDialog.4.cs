@@ -2835,9 +2835,14 @@ namespace FensaTro
 				if( comPort.IsOpen )
 				{
 					off_fliport_lrrevs();
-					// Parses camIDText as decimal. A non-numeric entry throws FormatException, and
-					// the error is not caught.
-					uint data = Convert.ToUInt32( camIDText.Text, 10 );
+					// Parses camIDText as decimal. An empty, non-numeric or too large entry shows the
+					// range message and nothing is sent.
+					uint data;
+					if( !UInt32.TryParse( camIDText.Text, out data ) )
+					{
+						MessageBox.Show( "Invalid Range." );
+						return;
+					}
 					camera0.setCameraID( data );
                     delayCheck(responseView,elp);
 
@@ -3296,10 +3301,13 @@ namespace FensaTro
 
 				// These labels are painted at fixed pixel positions and are not controls. They do
 				// not move when the layout shifts.
-				e.Graphics.DrawString( " COM-Port" , new Font("Arial", 8, FontStyle.Regular), Brushes.Black, 430, 69);
-				e.Graphics.DrawString( "P.com"     , new Font("Arial", 8, FontStyle.Regular), Brushes.Black, 727, 36);
-				e.Graphics.DrawString( "DRV"       , new Font("Arial", 8, FontStyle.Regular), Brushes.Black, 526, 37);
-				e.Graphics.DrawString( "IP"       , new Font("Arial", 8, FontStyle.Regular), Brushes.Black, 373, 38);
+				using( Font font = new Font("Arial", 8, FontStyle.Regular) )
+				{
+					e.Graphics.DrawString( " COM-Port" , font, Brushes.Black, 430, 69);
+					e.Graphics.DrawString( "P.com"     , font, Brushes.Black, 727, 36);
+					e.Graphics.DrawString( "DRV"       , font, Brushes.Black, 526, 37);
+					e.Graphics.DrawString( "IP"       , font, Brushes.Black, 373, 38);
+				}
 
 			}
 

@@ -123,6 +123,19 @@ public class RuleTests
             app.Ui(() => app.Ctl<TextBox>("phaseReversalData").Text = "1FF");
             app.Later(() => App.Press(app.Get("phaseReversalSet")));
             Assert.Contains("Invalid Range.", App.Answer("MessageBoxForm", DialogResult.OK));
+            // Text that is no number at all gets the same message instead of ending the program.
+            Refused(app, app.Main, "phaseReversalData", "", "phaseReversalSet");
+            Refused(app, app.Main, "WDparanormtext", "", "WDparasetBtn");
+            Refused(app, app.Main, "camIDText", "one", "iDWriteMenuItem");
+            Assert.Equal(before, app.Received().Length);
+            app.Click("alarmMenu");
+            object alarm = app.Get("alarmDlg");
+            App.Until(() => app.Queued() == 0);
+            before = app.Received().Length;
+            Refused(app, alarm, "MDtextthreshold", "G1", "MDfuncset");
+            Refused(app, alarm, "MDtextthreshold", "5", "MDfuncset");
+            app.Ui(() => ((TextBox)App.Get(alarm, "MDtextthreshold")).Text = "3A");
+            Refused(app, alarm, "MDtextinterval", "", "MDfuncset");
             Assert.Equal(before, app.Received().Length);
         }
     }
@@ -146,6 +159,13 @@ public class RuleTests
             app.Ui(() => App.Press(app.Get("phaseReversalSet")));
             Assert.Equal("service", app.Ui(() => app.Main.getPassword()));
         }
+    }
+
+    static void Refused(App app, object form, string box, string text, string button)
+    {
+        app.Ui(() => ((TextBox)App.Get(form, box)).Text = text);
+        app.Later(() => App.Press(App.Get(form, button)));
+        Assert.Contains("nvalid Range.", App.Answer("MessageBoxForm", DialogResult.OK));
     }
 
     static void Enter(PasswordDlg dlg, string password, bool remember)
