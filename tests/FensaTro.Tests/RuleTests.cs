@@ -117,25 +117,21 @@ public class RuleTests
         using (var app = new App().Started())
         {
             int before = app.Received().Length;
-            app.Ui(() => app.Ctl<TextBox>("ICRThreshText").Text = "100");
-            app.Later(() => App.Press(app.Get("ICRThreshBtn")));
-            Assert.Contains("Invalid Range.", App.Answer("MessageBoxForm", DialogResult.OK));
-            app.Ui(() => app.Ctl<TextBox>("phaseReversalData").Text = "1FF");
-            app.Later(() => App.Press(app.Get("phaseReversalSet")));
-            Assert.Contains("Invalid Range.", App.Answer("MessageBoxForm", DialogResult.OK));
+            Refused(app, app.Main, "ICRThreshText", "100", "ICRThreshBtn", "Invalid Range.");
+            Refused(app, app.Main, "phaseReversalData", "1FF", "phaseReversalSet", "Invalid Range.");
             // Text that is no number at all gets the same message instead of ending the program.
-            Refused(app, app.Main, "phaseReversalData", "", "phaseReversalSet");
-            Refused(app, app.Main, "WDparanormtext", "", "WDparasetBtn");
-            Refused(app, app.Main, "camIDText", "one", "iDWriteMenuItem");
+            Refused(app, app.Main, "phaseReversalData", "", "phaseReversalSet", "Invalid Range.");
+            Refused(app, app.Main, "WDparanormtext", "", "WDparasetBtn", "Invalid Range.");
+            Refused(app, app.Main, "camIDText", "one", "iDWriteMenuItem", "Invalid Range.");
             Assert.Equal(before, app.Received().Length);
             app.Click("alarmMenu");
             object alarm = app.Get("alarmDlg");
             App.Until(() => app.Queued() == 0);
             before = app.Received().Length;
-            Refused(app, alarm, "MDtextthreshold", "G1", "MDfuncset");
-            Refused(app, alarm, "MDtextthreshold", "5", "MDfuncset");
+            Refused(app, alarm, "MDtextthreshold", "G1", "MDfuncset", "invalid Range.");
+            Refused(app, alarm, "MDtextthreshold", "5", "MDfuncset", "invalid Range.");
             app.Ui(() => ((TextBox)App.Get(alarm, "MDtextthreshold")).Text = "3A");
-            Refused(app, alarm, "MDtextinterval", "", "MDfuncset");
+            Refused(app, alarm, "MDtextinterval", "", "MDfuncset", "invalid Range.");
             Assert.Equal(before, app.Received().Length);
         }
     }
@@ -161,11 +157,11 @@ public class RuleTests
         }
     }
 
-    static void Refused(App app, object form, string box, string text, string button)
+    static void Refused(App app, object form, string box, string text, string button, string message)
     {
         app.Ui(() => ((TextBox)App.Get(form, box)).Text = text);
         app.Later(() => App.Press(App.Get(form, button)));
-        Assert.Contains("nvalid Range.", App.Answer("MessageBoxForm", DialogResult.OK));
+        Assert.Contains(message, App.Answer("MessageBoxForm", DialogResult.OK));
     }
 
     static void Enter(PasswordDlg dlg, string password, bool remember)
