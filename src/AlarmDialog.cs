@@ -79,7 +79,7 @@ namespace FensaTro
         CellMD[,] cellMDs;
 
         int cellMax;
-        int[] aePos;
+        int[] mdPos;
 
         String MDsx, MDsy;
         String MDsxend, MDsyend;
@@ -108,8 +108,8 @@ namespace FensaTro
             {
                 cell.activate(false);
             }
-            aePos[0] = ix;
-            aePos[1] = iy;
+            mdPos[0] = ix;
+            mdPos[1] = iy;
             cellMDs[ix, iy].activate(true);
             updateMDLabel(ix, iy);
         }
@@ -422,7 +422,7 @@ namespace FensaTro
                 cellMax = 12;
                 label7.Text = "For E ver ////////////////////////////////////////////////////////////////////////////////////////";
             }
-            aePos = new int[2];
+            mdPos = new int[2];
 
             int ix, iy;
             int sw = 20;
@@ -573,60 +573,60 @@ namespace FensaTro
                                 dispchk = 0;
                             }
 
-                            int wchk;
+                            int frameDispChk;
                             if (MDchkfrm.Checked == true)
                             {
-                                wchk = 1;
+                                frameDispChk = 1;
                             }
                             else
                             {
-                                wchk = 0;
+                                frameDispChk = 0;
                             }
 
                             // Block display is worth 2 and frame display is worth 1. With both
                             // checked, the value is 3.
-                            int chkall = dispchk + wchk;
+                            int chkall = dispchk + frameDispChk;
 
 
-                            int form0chk;
+                            int frame0chk;
                             if (MDfrmNo0.Checked == true)
                             {
-                                form0chk = 0x01;
+                                frame0chk = 0x01;
                             }
                             else
                             {
-                                form0chk = 0;
+                                frame0chk = 0;
                             }
-                            int form1chk;
+                            int frame1chk;
                             if (MDfrmNo1.Checked == true)
                             {
-                                form1chk = 0x02;
+                                frame1chk = 0x02;
                             }
                             else
                             {
-                                form1chk = 0;
+                                frame1chk = 0;
                             }
-                            int form2chk;
+                            int frame2chk;
                             if (MDfrmNo2.Checked == true)
                             {
-                                form2chk = 0x04;
+                                frame2chk = 0x04;
                             }
                             else
                             {
-                                form2chk = 0;
+                                frame2chk = 0;
                             }
-                            int form3chk;
+                            int frame3chk;
                             if (MDfrmNo3.Checked == true)
                             {
-                                form3chk = 0x08;
+                                frame3chk = 0x08;
                             }
                             else
                             {
-                                form3chk = 0;
+                                frame3chk = 0;
                             }
                             // One bit per frame, 0 through 3. For example, frames 0 and 2 give
                             // 0x05.
-                            int frmwin = form0chk + form1chk + form2chk + form3chk;
+                            int frmwin = frame0chk + frame1chk + frame2chk + frame3chk;
 
                             cam.MDFunc(chkall, frmwin, val0, val1, intch0, intch1);
                         }

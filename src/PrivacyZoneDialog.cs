@@ -1099,8 +1099,8 @@ namespace FensaTro
 			// Pan bar units are tenths of a degree; a full turn of 3600 maps to 4096 counts, e.g.
 			// -900 becomes 2700 and then 0x0C00.
 			int cnvVal = (int)(panVal / 3600.0 * 4096);
-			float setVal = (float)(panVal/10.0);
-			globalPanText.Text = setVal.ToString() + "deg / " + cnvVal.ToString("X4");
+			float degrees = (float)(panVal/10.0);
+			globalPanText.Text = degrees.ToString() + "deg / " + cnvVal.ToString("X4");
 		}
 
 		private void globalTiltBar_Scroll(object sender, System.EventArgs e)
@@ -1113,8 +1113,8 @@ namespace FensaTro
 
 			// Same wrap and scaling as pan: -450 becomes 3150, which converts to 0x0E00.
 			int cnvVal = (int)(tiltVal / 3600.0 * 4096);
-			float setVal = (float)(tiltVal/10.0);
-			globalTiltText.Text = setVal.ToString() + "deg / " + cnvVal.ToString("X4");
+			float degrees = (float)(tiltVal/10.0);
+			globalTiltText.Text = degrees.ToString() + "deg / " + cnvVal.ToString("X4");
 		}
 
 		//s=0～FFF
@@ -1135,8 +1135,8 @@ namespace FensaTro
 				}
 
 				globalPanBar.Value = panVal;
-				float setVal = (float)(panVal/10.0);
-				globalPanText.Text = setVal.ToString() + "deg / " + s.ToString("X4");
+				float degrees = (float)(panVal/10.0);
+				globalPanText.Text = degrees.ToString() + "deg / " + s.ToString("X4");
 			}
 		}
 
@@ -1158,8 +1158,8 @@ namespace FensaTro
 				}
 
 				globalTiltBar.Value = tiltVal;
-				float setVal = (float)(tiltVal/10.0);
-				globalTiltText.Text = setVal.ToString() + "deg / " + s.ToString("X4");
+				float degrees = (float)(tiltVal/10.0);
+				globalTiltText.Text = degrees.ToString() + "deg / " + s.ToString("X4");
 			}
 		}
 
@@ -1315,8 +1315,8 @@ namespace FensaTro
 					panVal += 3600;
 				}
 				int cnvVal = (int)(panVal / 3600.0 * 4096);
-				float setVal = (float)(panVal/10.0);
-				maskPanText.Text = setVal.ToString() + "deg / " + cnvVal.ToString("X4");
+				float degrees = (float)(panVal/10.0);
+				maskPanText.Text = degrees.ToString() + "deg / " + cnvVal.ToString("X4");
 			}
 
 
@@ -1332,8 +1332,8 @@ namespace FensaTro
 					tiltVal += 3600;
 				}
 				int cnvVal = (int)(tiltVal / 3600.0 * 4096);
-				float setVal = (float)(tiltVal/10.0);
-				maskTiltText.Text = setVal.ToString() + "deg / " + cnvVal.ToString("X4");
+				float degrees = (float)(tiltVal/10.0);
+				maskTiltText.Text = degrees.ToString() + "deg / " + cnvVal.ToString("X4");
 			}
 		}
 
@@ -1353,8 +1353,8 @@ namespace FensaTro
 				}
 
 				int cnvVal = (int)(panVal / 3600.0 * 4096);
-				float setVal = (float)(panVal/10.0);
-				maskPanText.Text = setVal.ToString() + "deg / " + cnvVal.ToString("X4");
+				float degrees = (float)(panVal/10.0);
+				maskPanText.Text = degrees.ToString() + "deg / " + cnvVal.ToString("X4");
 			}
 		}
 
@@ -1374,8 +1374,8 @@ namespace FensaTro
 				}
 
 				int cnvVal = (int)(tiltVal / 3600.0 * 4096);
-				float setVal = (float)(tiltVal/10.0);
-				maskTiltText.Text = setVal.ToString() + "deg / " + cnvVal.ToString("X4");
+				float degrees = (float)(tiltVal/10.0);
+				maskTiltText.Text = degrees.ToString() + "deg / " + cnvVal.ToString("X4");
 			}
 		}
 
@@ -1479,19 +1479,19 @@ namespace FensaTro
 					// is sent.
 					panVal = 0xFF + panVal +1;
 				}
-				int panStrSet = panVal;
+				int panSet = panVal;
 
 				tiltVal = maskTiltBar.Value;
 				// マイナス（負値）なら255に加算して符号を無視
 				if( 0 > tiltVal){
 					tiltVal = 0xFF + tiltVal +1;
 				}
-				int tiltStrSet = tiltVal;
+				int tiltSet = tiltVal;
 
 				int widthSet = NIMaskWidthBar.Value;
 				int heightSet = NIMaskHeightBar.Value;
 
-				cam.setNIMaskDir(maskNum, panStrSet, tiltStrSet, widthSet, heightSet);
+				cam.setNIMaskDir(maskNum, panSet, tiltSet, widthSet, heightSet);
 			}
 			else {
 				// 通常モードの場合
@@ -1501,7 +1501,7 @@ namespace FensaTro
 					panVal += 3600;
 				}
 				// 16進数に変換
-				int panStrSet = (int)(panVal / 3600.0 * 4096);
+				int panSet = (int)(panVal / 3600.0 * 4096);
 
 				tiltVal = maskTiltBar.Value;
 				// マイナス（負値）なら3600に加算して符号を無視
@@ -1509,13 +1509,13 @@ namespace FensaTro
 					tiltVal += 3600;
 				}
 				// 16進数に変換
-				int tiltStrSet = (int)(tiltVal / 3600.0 * 4096);
+				int tiltSet = (int)(tiltVal / 3600.0 * 4096);
 
 				// The zoom is read back from the text box as hex, as written by setMaskZoom or
 				// typed by the user.
 				int zoomSet = convStrToInt(maskZoomText.Text);
 
-				cam.setMaskDir(maskNum, panStrSet, tiltStrSet, zoomSet);
+				cam.setMaskDir(maskNum, panSet, tiltSet, zoomSet);
 			}
 		}
 
@@ -1537,12 +1537,12 @@ namespace FensaTro
 				// 13 is Enter and commits the text; 27 is Escape and only clears the box.
 				case 13:
 					int maskWidth;
-					string test = ((TextBox)sender).Text;
-					if ( 0 < test.Length ){
+					string text = ((TextBox)sender).Text;
+					if ( 0 < text.Length ){
 						// Text is read as hex to match the "X2" display; unparsable input becomes
 						// 0 and the result is clamped to the bar range before setMaskWidthBtns so
 						// that setting Value cannot throw.
-						if (!Int32.TryParse(test, System.Globalization.NumberStyles.AllowHexSpecifier, null, out maskWidth)){
+						if (!Int32.TryParse(text, System.Globalization.NumberStyles.AllowHexSpecifier, null, out maskWidth)){
 							maskWidth = 0x00;
 						}
 						if (0x00 > maskWidth){
@@ -1568,11 +1568,11 @@ namespace FensaTro
 			switch ( e.KeyValue ){
 				case 13:
 					int maskHeight;
-					string test = ((TextBox)sender).Text;
-					if ( 0 < test.Length ){
+					string text = ((TextBox)sender).Text;
+					if ( 0 < text.Length ){
 						// Same hex parsing and clamping as for width, against maskHeightBar's
 						// range.
-						if (!Int32.TryParse(test, System.Globalization.NumberStyles.AllowHexSpecifier, null, out maskHeight)){
+						if (!Int32.TryParse(text, System.Globalization.NumberStyles.AllowHexSpecifier, null, out maskHeight)){
 							maskHeight = 0x00;
 						}
 						if (0x00 > maskHeight){

@@ -24,8 +24,8 @@ namespace FensaTro
 			private	byte RcvNum = 0;
 			private	byte SndNum = 0;
 			private	uint ViscaNo = 0;
-			private	bool Fliport = false;
-			private	bool Lrrevs = false;
+			private	bool pictureFlipOn = false;
+			private	bool lrReverseOn = false;
         
 
 		//===============================================================
@@ -2819,7 +2819,7 @@ namespace FensaTro
 				trace( "-----------  i/f clear ------------" );
 				if( comPort.IsOpen )
 				{
-					off_fliport_lrrevs();
+					offFlipAndLRReverse();
                     camera0.ifClear();
                     delayCheck(responseView,elp);
 				}
@@ -2834,7 +2834,7 @@ namespace FensaTro
 				trace( "-----------  ID write ------------" );
 				if( comPort.IsOpen )
 				{
-					off_fliport_lrrevs();
+					offFlipAndLRReverse();
 					// Parses camIDText as decimal. An empty, non-numeric or too large entry shows the
 					// range message and nothing is sent.
 					uint data;
@@ -2858,7 +2858,7 @@ namespace FensaTro
 				trace( "-----------  address set ------------" );
                 if (comPort.IsOpen)
                 {
-                    off_fliport_lrrevs();
+                    offFlipAndLRReverse();
                     camera0.addressSet();
                     delayCheck(responseView, elp);
                 }
@@ -2981,16 +2981,16 @@ namespace FensaTro
 						// Flip and LR reverse each clear both flags before setting their own, so
 						// at most one of them is on at a time.
 						camera0.setPictureFlip(true);
-						off_fliport_lrrevs();
+						offFlipAndLRReverse();
 						//--- Picture Flip on 
-						Fliport =true;
+						pictureFlipOn =true;
 						pictureFlipMenuItem.Checked = true;
                         delayCheck(responseView,elp);
 					}
 					else {
 						//--- Picture Flip off 
 						camera0.setPictureFlip(false);
-						Fliport =false;
+						pictureFlipOn =false;
 						pictureFlipMenuItem.Checked = false;
                         delayCheck(responseView,elp);
 					}
@@ -3007,14 +3007,14 @@ namespace FensaTro
 					if( lRReverseMenuItem.Checked == false )
 					{
 						camera0.setLRReverse(true);
-						off_fliport_lrrevs();
-						Lrrevs =true;
+						offFlipAndLRReverse();
+						lrReverseOn =true;
 						lRReverseMenuItem.Checked = true;
                         delayCheck(responseView,elp);
 					}
 					else {
 						camera0.setLRReverse(false);
-						Lrrevs =false;
+						lrReverseOn =false;
 						lRReverseMenuItem.Checked = false;
                         delayCheck(responseView,elp);
 					}
@@ -3027,14 +3027,14 @@ namespace FensaTro
 				trace( "-----------  freeze ------------" );
 				if (freezeMenuItem.Checked == true)
 				{
-					off_fliport_lrrevs();
+					offFlipAndLRReverse();
 					camera0.setFreeze(false);
 					freezeMenuItem.Checked = false;
 					delayCheck(responseView, elp);
 
 				}
 				else{
-					off_fliport_lrrevs();
+					offFlipAndLRReverse();
 					camera0.setFreeze(true);
 					freezeMenuItem.Checked = true;
 					delayCheck(responseView, elp);
@@ -3139,7 +3139,7 @@ namespace FensaTro
                 trace("------iris upper limit 1c-irisangBcmsA 2-f16m ------");
 				// This runs before the port check, so the flags are cleared even when nothing is
 				// sent.
-				off_fliport_lrrevs();
+				offFlipAndLRReverse();
 				trace( "\r\n" );
 				trace( "------------- AE_manual(A_3000) ----------------" );
 				if( comPort.IsOpen )
@@ -3163,7 +3163,7 @@ namespace FensaTro
 				trace( "------------- AE_Bright(A_5000) ----------------" );
 				if( comPort.IsOpen )
 				{
-					off_fliport_lrrevs();
+					offFlipAndLRReverse();
 					camera0.setAEMode(0x0D);
 					delayCheck(responseView,elp);
 					camera0.getAEMode();
@@ -3349,36 +3349,36 @@ namespace FensaTro
 		//===============================================================
 		// selectCamera
 
-		private void selectCamera( int ViscaData )
+		private void selectCamera( int menuIndex )
 		{
 			// Polling stops while the dialog is open, so no timer query can interleave with the
 			// channel change.
 			stopQuery();
-			String NAME;
+			String cameraName;
 			// Menu index 0 becomes camera number 1.
-			int visca = ViscaData+1;
+			int camNo = menuIndex+1;
 
-			NAME = "Camera" + visca;
+			cameraName = "Camera" + camNo;
 
 			DialogResult result;
-			result =MessageBox.Show( "Switching to " + NAME + " is . Are you sure? "  , "Camera Select ",MessageBoxButtons.OKCancel,MessageBoxIcon.Exclamation,MessageBoxDefaultButton.Button1);
+			result =MessageBox.Show( "Switching to " + cameraName + " is . Are you sure? "  , "Camera Select ",MessageBoxButtons.OKCancel,MessageBoxIcon.Exclamation,MessageBoxDefaultButton.Button1);
 
 
 			if (DialogResult.OK == result)	
 			{	
-				camIDText.Text		 = visca.ToString();
+				camIDText.Text		 = camNo.ToString();
 				commandView.Text	= string.Empty;
 				responseView.Text	= string.Empty;
 
 				// The camera is addressed anew only when the number actually differs.
-				if( ViscaNo != visca )
+				if( ViscaNo != camNo )
 				{
-					camera0.setCamNo(visca);
+					camera0.setCamNo(camNo);
 				}
 
-				ViscaNoText.Text = visca.ToString();
-				ViscaNo = (uint)visca;
-				currentCamNo = visca;
+				ViscaNoText.Text = camNo.ToString();
+				ViscaNo = (uint)camNo;
+				currentCamNo = camNo;
 
 				// queryAll runs before the timer restarts, so the first refresh does not
 				// overlap a tick.

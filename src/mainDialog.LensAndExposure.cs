@@ -39,16 +39,16 @@ namespace FensaTro
 				Application.DoEvents();
 			}
 		}
-		private void off_fliport_lrrevs(){
+		private void offFlipAndLRReverse(){
 			// Picture flip and LR reverse are turned off before another command takes over.
-			if(Fliport == true){
+			if(pictureFlipOn == true){
 				camera0.setPictureFlip(false);
-				Fliport = false;
+				pictureFlipOn = false;
 				pictureFlipMenuItem.Checked = false;
 			}
-			if(Lrrevs == true){
+			if(lrReverseOn == true){
 				camera0.setLRReverse(false);
-				Lrrevs = false;
+				lrReverseOn = false;
 				lRReverseMenuItem.Checked = false;
 			}
 		}

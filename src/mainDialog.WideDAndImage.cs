@@ -46,7 +46,7 @@ namespace FensaTro
             int wdSens;
             int wdBlackInt;
             int wdWhiteInt;
-            int short2;
+            int exHi;
 
             // The "0" prefix turns a selected index such as 3 into "03" before it is converted.
             wdDisp = strToByte("0" + comboBox1_WDSetParaDisp.SelectedIndex);
@@ -61,7 +61,7 @@ namespace FensaTro
             // range message and nothing is sent.
             short gain;
             if (!Int16.TryParse(strNormGain, out gain) || !Int16.TryParse(strShortGain, out gain)
-                || !int.TryParse(WDparaextimetext.Text, System.Globalization.NumberStyles.Number, null, out short2))
+                || !int.TryParse(WDparaextimetext.Text, System.Globalization.NumberStyles.Number, null, out exHi))
             {
                 MessageBox.Show("Invalid Range.");
                 return;
@@ -70,21 +70,21 @@ namespace FensaTro
             shortGain = System.Convert.ToInt16(strShortGain);
 
             // The exposure text is read as a decimal number and split into two 4-bit fields. For
-            // example, "90" is 0x5A, which gives 5 here and 10 in temp. Bits above the low byte
+            // example, "90" is 0x5A, which gives 5 here and 10 in exLo. Bits above the low byte
             // are dropped.
-            short2 = int.Parse(WDparaextimetext.Text, System.Globalization.NumberStyles.Number);
-            short2 &= 0xF0;
-            short2 >>= 4;
+            exHi = int.Parse(WDparaextimetext.Text, System.Globalization.NumberStyles.Number);
+            exHi &= 0xF0;
+            exHi >>= 4;
 
-            int temp;
+            int exLo;
 
             
             // The same text is parsed again for the low nibble. It must match the parse above so
             // that both halves come from one value.
-            temp = int.Parse(WDparaextimetext.Text, System.Globalization.NumberStyles.Number);
-            temp &= 0x0F;
+            exLo = int.Parse(WDparaextimetext.Text, System.Globalization.NumberStyles.Number);
+            exLo &= 0x0F;
 
-            camera0.setWDpara(wdDisp, wdSens, wdBlackInt, wdWhiteInt, short2, temp, normGain, shortGain);
+            camera0.setWDpara(wdDisp, wdSens, wdBlackInt, wdWhiteInt, exHi, exLo, normGain, shortGain);
 
 
         }

@@ -508,15 +508,15 @@ namespace FensaTro
 				comPort.DiscardInBuffer();
 				// This four-byte probe checks that a camera answers at the chosen port and speed.
 				// Only the reply length is checked, not its content.
-				byte []trashStream = {0x88, 0x30, 0x01, 0xff};
-				comPort.Write(trashStream, 0, 4);
+				byte []probe = {0x88, 0x30, 0x01, 0xff};
+				comPort.Write(probe, 0, 4);
 				// The sleep gives the camera time to reply before the read. The read then waits at
 				// most ReadTimeout (3000 ms) for more bytes.
 				Thread.Sleep(300);
 				try{
 					// A short read, or a timeout exception in the catch below, asks the user
 					// whether to go on. Abort leaves doNothing set and camera0 never created.
-					if(4 != comPort.Read(trashStream, 0, 4)){
+					if(4 != comPort.Read(probe, 0, 4)){
 						if(checkContinue() == false){
 							doNothing = true;
 							return ;
@@ -531,12 +531,12 @@ namespace FensaTro
 				// Element 0 of GetCommandLineArgs is the program path, so it is skipped. Only the
 				// first real argument is looked at, and "trace" turns on logging. The loop breaks
 				// after that one argument.
-				foreach (String temp in commandLineArgs){
+				foreach (String arg in commandLineArgs){
 					count++;
 					if(count <2){
 						continue;
 					}
-					if(temp == "trace"){
+					if(arg == "trace"){
 						debugTrace = true;
 					}
 					break;
@@ -676,17 +676,17 @@ namespace FensaTro
 				comboBoxNRMode.Items.Add("5");
 			}
 		}
-		private static void updater(System.Object obj, System.EventArgs myEventArgs){
-			((System.Windows.Forms.Timer)obj).Stop();
+		private static void updater(System.Object sender, System.EventArgs e){
+			((System.Windows.Forms.Timer)sender).Stop();
 			// The handler is static, so it gets the dialog back from the Tag that initEnv set on
 			// the timer.
-			mainDialog dlg = (mainDialog)((System.Windows.Forms.Timer)obj).Tag;
+			mainDialog dlg = (mainDialog)((System.Windows.Forms.Timer)sender).Tag;
 			// Auto refresh is skipped while the spot AE dialog is open, so polling does not share
 			// the port with that dialog's traffic.
 			if(dlg.spotAEDlg.Visible == false){
 				dlg.queryAutoRefresh();
 			}
-			((System.Windows.Forms.Timer)obj).Start();
+			((System.Windows.Forms.Timer)sender).Start();
 		}
 
 		/// <summary>
@@ -724,10 +724,10 @@ namespace FensaTro
 			// Camera code can call this from a non-UI thread. Invoke runs the same method on the
 			// UI thread and blocks until it finishes.
 			if(this.InvokeRequired == true){
-				updateVal backup = new updateVal(updateZoomVal);
+				updateVal deleg = new updateVal(updateZoomVal);
 				Object[] tempArg = new Object[1];
 				tempArg[0] = val;
-				this.Invoke(backup, tempArg);
+				this.Invoke(deleg, tempArg);
 			}else{
 				// The position is shown as four hex digits, for example 16384 shows as "4000".
 				valString = string.Format("{0:X4}", val);
@@ -743,10 +743,10 @@ namespace FensaTro
 			String valString;
 			// This marshals to the UI thread in the same way as updateZoomVal.
 			if(this.InvokeRequired == true){
-				updateVal backup = new updateVal(updateDZoomVal);
+				updateVal deleg = new updateVal(updateDZoomVal);
 				Object[] tempArg = new Object[1];
 				tempArg[0] = val;
-				this.Invoke(backup, tempArg);
+				this.Invoke(deleg, tempArg);
 			}else{
 				valString = string.Format("{0:X4}", val);
 				dzoomValText.Text = valString;
