@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using FensaTro;
 using Xunit;
 
-/// <summary>Jobs 6 to 10: the AE, WB, lens and ICR controls of the main window.</summary>
+/// <summary>The AE, WB, lens and ICR controls of the main window.</summary>
 public class ControlTests
 {
     /// <summary>Runs act and checks that the camera then received exactly hex, in order.</summary>

@@ -6,7 +6,8 @@ using System.Windows.Forms;
 using FensaTro;
 using Xunit;
 
-/// <summary>Jobs 11 to 14 (aperture group, presets, V-phase, wide-D) and 17 to 19 (the dialogs).</summary>
+/// <summary>The aperture group, presets, V-phase and wide-D, and the privacy, alarm, colour
+/// enhance, backup and version dialogs.</summary>
 public class DialogTests
 {
     [Fact]

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using FensaTro;
 using Xunit;
 
-/// <summary>Jobs 4, 5, 15 and 16: the Camera, Select, Function, Sync, Display and Register menus.</summary>
+/// <summary>The Camera, Select, Function, Sync, Display and Register menus.</summary>
 public class MenuTests
 {
     static bool Checked(App app, string item) => app.Ui(() => app.Ctl<ToolStripMenuItem>(item).Checked);

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using FensaTro;
 using Xunit;
 
-/// <summary>Job 2 (reading the camera) and job 3 (the views, direct command, trace, wait).</summary>
+/// <summary>Reading the camera: Refresh Once.</summary>
 public class ReadTests
 {
     [Fact]
@@ -18,7 +18,7 @@ public class ReadTests
             app.Call("directCommandBox_KeyDown", app.Get("directCommandBox"), new KeyEventArgs(Keys.Enter));
             app.Refreshed("zoomValText", "1234");
             Assert.Contains("81097E7E03FF", app.Received());
-            Assert.Equal(1234 * 0 + 0x1234, app.Ui(() => app.Ctl<TrackBar>("zoomSlider").Value));
+            Assert.Equal(0x1234, app.Ui(() => app.Ctl<TrackBar>("zoomSlider").Value));
         }
     }
 }

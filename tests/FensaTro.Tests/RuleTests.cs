@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using FensaTro;
 using Xunit;
 
-/// <summary>The rules the jobs rest on: the inquiry queue, reply decoding, the camera and model
+/// <summary>The rules the program rests on: the inquiry queue, reply decoding, the camera and model
 /// switches, the range checks and the password gate.</summary>
 public class RuleTests
 {
@@ -150,7 +150,7 @@ public class RuleTests
             Assert.Equal(before, app.Received().Length);
             app.Later(() => App.Press(app.Get("phaseReversalSet")));
             Enter(App.Wait<PasswordDlg>(), "service", true);
-            app.Sent("81017E01110101 02FF".Replace(" ", ""));
+            app.Sent("81017E0111010102FF");
             // Remembered: the next write asks no more.
             app.Ui(() => App.Press(app.Get("phaseReversalSet")));
             Assert.Equal("service", app.Ui(() => app.Main.getPassword()));

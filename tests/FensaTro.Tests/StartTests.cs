@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using FensaTro;
 using Xunit;
 
-/// <summary>Job 1: the start, with the ways out of its two questions.</summary>
+/// <summary>The start, with the ways out of its two questions.</summary>
 public class StartTests
 {
     [Fact]

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using FensaTro;
 using Xunit;
 
-/// <summary>Job 2 (auto update, VISCA temperature) and job 3 (views, direct command, wait, trace).</summary>
+/// <summary>Auto update, the VISCA temperature, the views, the direct command, wait and trace.</summary>
 public class ViewTests
 {
     static void Type(App app, string hex)
