@@ -522,8 +522,7 @@ namespace FensaTro
             String MDthresholdtmp;
             MDthresholdtmp = MDtextthreshold.SelectedText;
             int val0;
-            bool parsed0 = Int32.TryParse(MDthresholdtmp, System.Globalization.NumberStyles.AllowHexSpecifier, null, out val0);
-            if (!parsed0 || (val0 < 0x0) || (val0 > 0xf))
+            if (!Int32.TryParse(MDthresholdtmp, System.Globalization.NumberStyles.AllowHexSpecifier, null, out val0) || (val0 < 0x0) || (val0 > 0xf))
             {
                 MessageBox.Show("invalid Range.");
             }
@@ -533,8 +532,7 @@ namespace FensaTro
                 String MDthreshold1tmp;
                 MDthreshold1tmp = MDtextthreshold.SelectedText;
                 int val1;
-                bool parsed1 = Int32.TryParse(MDthreshold1tmp, System.Globalization.NumberStyles.AllowHexSpecifier, null, out val1);
-                if (!parsed1 || (val1 < 0x0) || (val1 > 0xf))
+                if (!Int32.TryParse(MDthreshold1tmp, System.Globalization.NumberStyles.AllowHexSpecifier, null, out val1) || (val1 < 0x0) || (val1 > 0xf))
                 {
                     MessageBox.Show("invalid Range.");
                 }
@@ -544,8 +542,7 @@ namespace FensaTro
                     String MDintervaltmp;
                     MDintervaltmp = MDtextinterval.SelectedText;
                     int intch0;
-                    bool parsed2 = Int32.TryParse(MDintervaltmp, System.Globalization.NumberStyles.AllowHexSpecifier, null, out intch0);
-                    if (!parsed2 || (intch0 < 0x0) || (intch0 > 0xf))
+                    if (!Int32.TryParse(MDintervaltmp, System.Globalization.NumberStyles.AllowHexSpecifier, null, out intch0) || (intch0 < 0x0) || (intch0 > 0xf))
                     {
                         MessageBox.Show("invalid Range.");
                     }
@@ -555,8 +552,7 @@ namespace FensaTro
                         String MDinterval1tmp;
                         MDinterval1tmp = MDtextinterval.SelectedText;
                         int intch1;
-                        bool parsed3 = Int32.TryParse(MDinterval1tmp, System.Globalization.NumberStyles.AllowHexSpecifier, null, out intch1);
-                        if (!parsed3 || (intch1 < 0x0) || (intch1 > 0xf))
+                        if (!Int32.TryParse(MDinterval1tmp, System.Globalization.NumberStyles.AllowHexSpecifier, null, out intch1) || (intch1 < 0x0) || (intch1 > 0xf))
                         {
                             MessageBox.Show("invalid Range.");
                         }

@@ -10,7 +10,7 @@ namespace FensaTro
         public CameraDescs() {
             ModelTexts modelTexts = new ModelTexts();
             descs = new CameraDesc[128];
-            for (int id = 0; id < 128; id++) {
+            for (int id = 0; id < descs.Length; id++) {
                 descs[id] = new CameraDesc();
                 // Wide-D comes with the models from ID 68 up, where setCameraCap keeps its On button.
                 descs[id].WideD = 68 <= id;

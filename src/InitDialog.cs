@@ -18,7 +18,7 @@ namespace FensaTro
         public void setComAvalable(bool[] s)
         {
             portCombo.Items.Clear();
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < s.Length; i++)
             {
                 if (s[i])
                 {

@@ -59,8 +59,7 @@ namespace FensaTro
             // Convert.ToInt16 accepts only -32768 to 32767 and throws on empty or non-numeric
             // text, so such text, and an exposure text that int.Parse would refuse, shows the
             // range message and nothing is sent.
-            short gain;
-            if (!Int16.TryParse(strNormGain, out gain) || !Int16.TryParse(strShortGain, out gain)
+            if (!Int16.TryParse(strNormGain, out _) || !Int16.TryParse(strShortGain, out _)
                 || !int.TryParse(WDparaextimetext.Text, System.Globalization.NumberStyles.Number, null, out exHi))
             {
                 MessageBox.Show("Invalid Range.");
@@ -506,8 +505,7 @@ namespace FensaTro
             // rejects that case as well as values over 255.
             // Empty or non-hex text fails the parse and gets the same message.
             int h;
-            bool parsed = int.TryParse(phaseReversalData.Text, System.Globalization.NumberStyles.AllowHexSpecifier, null, out h);
-            if (!parsed || 0 > h || h > 255)
+            if (!int.TryParse(phaseReversalData.Text, System.Globalization.NumberStyles.AllowHexSpecifier, null, out h) || 0 > h || h > 255)
             {
                 System.Windows.Forms.MessageBox.Show("Invalid Range.");
                 return;
