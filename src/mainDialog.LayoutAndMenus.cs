@@ -3080,14 +3080,6 @@ namespace FensaTro
 				trace( "\r\n------------- AE_FullAuto(A_0000) ----------------");
 				if( comPort.IsOpen )
 				{
-						int[] ary = { 0x0, 0x0, 0x0, 0x0  };
-						int gbuf  = 0;
-						// Writes ary back to front. Register i receives ary[3-i], so register 0
-						// gets the last element.
-						for( int i=0,j=3;j>=0;i++,j --){
-							gbuf = ary[j] ;
-						}
-
 						camera0.setAEMode(0);
 						delayCheck(responseView,elp);
 
@@ -3130,13 +3122,7 @@ namespace FensaTro
 
 			private void AEManualMenuItem_Click(object sender, EventArgs e)
 			{
-			 	// Written in reverse, so registers 0..3 receive 1, 0, 0x18, 0xFC.
-			 	int[] ary = { 0xFc, 0x18, 0x0, 1  };
-			 	int gbuf  = 0;
-			 	for( int i=0,j=3;j>=0;i++,j --){
-			 		gbuf = ary[j] ;
-                }
-                trace("------iris upper limit 1c-irisangBcmsA 2-f16m ------");
+				trace("------iris upper limit 1c-irisangBcmsA 2-f16m ------");
 				// This runs before the port check, so the flags are cleared even when nothing is
 				// sent.
 				offFlipAndLRReverse();
