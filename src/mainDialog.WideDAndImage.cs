@@ -182,7 +182,7 @@ namespace FensaTro
 
             start = Environment.TickCount;
             responseView.Clear();
-            camera0.directZoom(0x4000);
+            camera0.directZoom(maxZoom);
             while (true)
             {
                 Application.DoEvents();
@@ -299,7 +299,7 @@ namespace FensaTro
             }
 
             responseView.Clear();
-            camera0.directZoom(0x4000);
+            camera0.directZoom(maxZoom);
             while (true)
             {
                 Application.DoEvents();
@@ -319,7 +319,7 @@ namespace FensaTro
             }
 
             responseView.Clear();
-            camera0.directZoom(0x4000);
+            camera0.directZoom(maxZoom);
             while (true)
             {
                 Application.DoEvents();
@@ -339,7 +339,7 @@ namespace FensaTro
             }
 
             responseView.Clear();
-            camera0.directZoom(0x4000);
+            camera0.directZoom(maxZoom);
             while (true)
             {
                 Application.DoEvents();
