@@ -273,7 +273,7 @@ namespace FensaTro
                 // The handler is attached only after the first index is set, so the first value
                 // taken from the camera is not sent back to it. Later calls to this method do fire
                 // the handler, and that sends the mode to the camera.
-                alarmModeCombo.SelectedIndex = (int)s;
+                alarmModeCombo.SelectedIndex = s;
                 if (!handler_alarmModeCombo_SelectedIndexChanged)
                 {
                     this.alarmModeCombo.SelectedIndexChanged += new System.EventHandler(this.alarmModeCombo_SelectedIndexChanged);

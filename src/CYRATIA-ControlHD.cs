@@ -304,8 +304,8 @@ namespace FensaTro
         /// Values above 0xE give an empty string. A negative value still throws.
         /// </summary>
         public string getComps(int s) {
-            if (!(s > (int)0xE)) {
-                return comps[(int)s];
+            if (s <= 0xE) {
+                return comps[s];
             } else {
                 return "";
             }
@@ -378,9 +378,9 @@ namespace FensaTro
         /// </summary>
         public string getShutterString(int pal, int idx) {
             if (1 == pal) {
-                return palSpeeds[(int)idx];
+                return palSpeeds[idx];
             } else {
-                return ntscSpeeds[(int)idx];
+                return ntscSpeeds[idx];
             }
         }
     }

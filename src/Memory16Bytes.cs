@@ -237,7 +237,7 @@ namespace FensaTro
         private void button_MemWrite_Click(object sender, EventArgs e)
         {
             int addr;
-            byte[] dat = new byte[2];
+            byte[] dat;
             addr = comboBox_MemAddress.SelectedIndex;
             String strdat = textBox_MemData.Text;
  
@@ -269,7 +269,7 @@ namespace FensaTro
             {
                 updateUVal d = new updateUVal(setData);
                 Object[] objs = new Object[1];
-                objs[0] = (Object)dat;
+                objs[0] = dat;
 
                 this.Invoke(d, objs);
             }
