@@ -42,7 +42,7 @@ namespace FensaTro
                 for (int i = 0; i < numItems; i++) {
                     queries[i] = queries[i + 1];
                 }
-            } else {}
+            }
         }
 
         /// <summary>

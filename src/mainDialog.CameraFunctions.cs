@@ -944,9 +944,6 @@ namespace FensaTro
                 Object[] obj = { s };
                 base.Invoke(deleg, obj);
             }
-            else
-            {
-            }
         }
 
 
@@ -962,9 +959,6 @@ namespace FensaTro
                 updateVal deleg = new updateVal(setTitleoldDisplayBtns);
                 Object[] obj = { s };
                 base.Invoke(deleg, obj);
-            }
-            else
-            {
             }
         }
 
