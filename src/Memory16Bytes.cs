@@ -215,14 +215,14 @@ namespace FensaTro
             int l = len / 2;
             String st;
 
-            byte[] op = new byte[l];
+            byte[] bytes = new byte[l];
             for (i = 0; i < l; i++)
             {
                 st = s.Substring(i * 2, 2);
-                op[i] = strToByte(st);
+                bytes[i] = strToByte(st);
             }
 
-            return op;
+            return bytes;
         }
 
         private void button_MemRead_Click(object sender, EventArgs e)

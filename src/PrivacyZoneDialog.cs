@@ -954,9 +954,9 @@ namespace FensaTro
 		{
 			int i;
 
-			int ib = displayChecks.Items.Count;
+			int count = displayChecks.Items.Count;
 			ulong mask = 0;
-			for (i=0; i<ib; i++) {
+			for (i=0; i<count; i++) {
 				if (displayChecks.GetItemChecked(i)){
 					mask |= masks[i];
 				}
@@ -1199,9 +1199,9 @@ namespace FensaTro
 
 			// The count is read from displayChecks but used for color2List; both lists hold the
 			// same 24 items.
-			int ib = displayChecks.Items.Count;
+			int count = displayChecks.Items.Count;
 			ulong mask = 0;
-			for (i=0; i<ib; i++) {
+			for (i=0; i<count; i++) {
 				if (color2List.GetItemChecked(i)){
 					mask |= masks[i];
 				}

@@ -1171,22 +1171,22 @@ namespace FensaTro
                     irisTexts = camDesc.irisTexts;
 
                     // Digital Zoomの有無
-                    bool zmode;
+                    bool hasDigitalZoom;
                     if (camDesc.digitalZoom == true)
-                        zmode = true;
+                        hasDigitalZoom = true;
                     else
-                        zmode = false;
+                        hasDigitalZoom = false;
 
-                    combineModeBtn.Enabled = zmode;
-                    dZoomBtn.Enabled = zmode;
-                    dzoomValText.Enabled = zmode;
-                    DmaxWideBtn.Enabled = zmode;
-                    DwideBtn.Enabled = zmode;
-                    DmaxTeleBtn.Enabled = zmode;
-                    DteleBtn.Enabled = zmode;
-                    dzoomSlider.Enabled = zmode;
-                    DwideSpeed.Enabled = zmode;
-                    DteleSpeed.Enabled = zmode;
+                    combineModeBtn.Enabled = hasDigitalZoom;
+                    dZoomBtn.Enabled = hasDigitalZoom;
+                    dzoomValText.Enabled = hasDigitalZoom;
+                    DmaxWideBtn.Enabled = hasDigitalZoom;
+                    DwideBtn.Enabled = hasDigitalZoom;
+                    DmaxTeleBtn.Enabled = hasDigitalZoom;
+                    DteleBtn.Enabled = hasDigitalZoom;
+                    dzoomSlider.Enabled = hasDigitalZoom;
+                    DwideSpeed.Enabled = hasDigitalZoom;
+                    DteleSpeed.Enabled = hasDigitalZoom;
 
                     formatText.Text = camDesc.format;
 
